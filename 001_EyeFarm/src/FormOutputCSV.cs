@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EyeFarmUnitDefinition;
+using static EyeFarm.EyeFarmUnitDefinition;
 
 namespace EyeFarm
 {

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
-using EyeFarmKernel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using EyeFarmUnitDefinition;
+using static EyeFarm.EyeFarmUnitDefinition;
 
 namespace EyeFarm
 {

@@ -298,6 +298,7 @@ namespace EyeFarm
             this.gridDataLayer.Size = new System.Drawing.Size(562, 304);
             this.gridDataLayer.TabIndex = 12;
             this.gridDataLayer.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.gridDataLayer_DoubleClickCell);
+            this.gridDataLayer.CellChange += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.gridDataLayer_CellChange);
             // 
             // unitDataDefinitionBindingSource
             // 

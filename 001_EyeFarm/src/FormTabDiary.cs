@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Infragistics.Win.UltraWinSchedule;
+using Day = Infragistics.Win.UltraWinSchedule.Day;
 using System.Linq;
 using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-namespace QuavoRix
+namespace EyeFarm
 {
     partial class FormAlertSetValue
     {

@@ -6,7 +6,7 @@ using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-namespace QuavoRix
+namespace EyeFarm
 {
     public partial class FormAlertSetValue : System.Windows.Forms.Form
     {
@@ -24,8 +24,8 @@ namespace QuavoRix
             }
         }
 
-        public QuavoRixSolution Project { set; get; }
-        public QuavoRixUnitDefinition.UnitDataDefinition UnitDataDefinitionSingle { set; get; }
+        public EyeFarmSolution Project { set; get; }
+        public EyeFarmUnitDefinition.UnitDataDefinition UnitDataDefinitionSingle { set; get; }
 
         public FormTabAlertMail.AlertKind AlertKind { set; get; }
 
@@ -36,7 +36,7 @@ namespace QuavoRix
             InitializeComponent();
 
             // Gives Shown a non-null object to read when the caller sets none.
-            UnitDataDefinitionSingle = new QuavoRixUnitDefinition.UnitDataDefinition();
+            UnitDataDefinitionSingle = new EyeFarmUnitDefinition.UnitDataDefinition();
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace QuavoRix
         /// </summary>
         private void FormAlertSetValue_Shown(object sender, EventArgs e)
         {
-            if (AlertKind == FormTabAlertMail.AlertKind.Low)
+            if (AlertKind == FormTabAlertMail.AlertKind.LOW_ALERT)
             {
                 this.labelTagAlertSetValue.Text = "下限警報値(&L)";
                 this.textAlertSetValue.Text = UnitDataDefinitionSingle.LowAlertSetValue.ToString();
@@ -111,7 +111,7 @@ namespace QuavoRix
                 }
                 this.textAlertSetValue.Text = value.ToString();
 
-                if (AlertKind == FormTabAlertMail.AlertKind.Low)
+                if (AlertKind == FormTabAlertMail.AlertKind.LOW_ALERT)
                 {
                     // A value above the high limit only warns. It is still stored, and the dialog
                     // still closes with OK.
@@ -160,10 +160,10 @@ namespace QuavoRix
             {
                 // Project must be set by the caller. The default comes from the project's entry
                 // with the same Key.
-                QuavoRixUnitDefinition.UnitDataDefinition unitDataDefinition = this.Project.UnitDataDefinitionDictionary[UnitDataDefinitionSingle.Key];
+                EyeFarmUnitDefinition.UnitDataDefinition unitDataDefinition = this.Project.UnitDataDefinitionDictionary[UnitDataDefinitionSingle.Key];
 
                 // Only the text box changes here. The value is stored when OK passes InputCheck.
-                if (AlertKind == FormTabAlertMail.AlertKind.Low)
+                if (AlertKind == FormTabAlertMail.AlertKind.LOW_ALERT)
                 {
                     this.textAlertSetValue.Text = unitDataDefinition.LowAlertSetValue.ToString();
                 }

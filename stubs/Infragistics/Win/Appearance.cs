@@ -40,5 +40,16 @@ namespace Infragistics.Win
                 return (ContentAlignment)(1 << (v * 4 + h));
             }
         }
+
+        // Puts the colours that were set on a WinForms control; unset ones leave the control's own.
+        // Only controls that can show a transparent background are given one.
+        internal void ApplyColors(System.Windows.Forms.Control control, bool canBeTransparent)
+        {
+            if (BackColorAlpha == Alpha.Transparent || BackColor == Color.Transparent) {
+                if (canBeTransparent) control.BackColor = Color.Transparent;
+            }
+            else if (!BackColor.IsEmpty) control.BackColor = BackColor;
+            if (!ForeColor.IsEmpty) control.ForeColor = ForeColor;
+        }
     }
 }
