@@ -99,8 +99,11 @@ namespace EyeFarm
         public static string PathAddBackslash(string path)
         {
             _ = string.Empty;
-            // The native call edits the buffer in place, so it gets a MAX_PATH-sized capacity to
-            // grow into; for example "C:\dir" becomes "C:\dir\".
+            // For example "C:\dir" becomes "C:\dir\". shlwapi.dll exists only on Windows, so
+            // elsewhere the same is done here.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) {
+                return (path.EndsWith("\\") || path.EndsWith("/")) ? path : path + "\\";
+            }
             StringBuilder addBackSlashMe = new StringBuilder(Assist.MaxPathLength);
             addBackSlashMe.Append(path);
             _ = _pathAddBackslash(addBackSlashMe);
@@ -265,9 +268,10 @@ namespace EyeFarm
             // with target "..\c.txt" gives "C:\a\c.txt".
             Uri absoluteUri = new Uri(new Uri(basePath), targetPath);
             // Unescaping turns "%20" back into spaces. The slashes are flipped before the
-            // "file:\\\" prefix is stripped, so the prefix is matched with backslashes.
+            // "file:\\\" prefix is stripped, so the prefix is matched with backslashes; where
+            // paths start at the root ("/"), its backslash is kept.
             return (Uri.UnescapeDataString(absoluteUri.ToString())
-              .Replace('/', '\\')).Replace(@"file:\\\",@"");
+              .Replace('/', '\\')).Replace(@"file:\\\", Path.DirectorySeparatorChar == '/' ? @"\" : "");
         }
 
         /// <summary>基準とするパスと対象とするパスを指定して相対パスを生成</summary>

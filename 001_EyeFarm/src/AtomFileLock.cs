@@ -161,6 +161,11 @@ namespace EyeFarm
                         {
                             retval = true;
                         }
+                        else
+                        {
+                            // Mono keeps an owned named mutex alive after Close, so it is released first.
+                            m.ReleaseMutex();
+                        }
                         m.Close();
                         m = null;
                     }
@@ -184,6 +189,15 @@ namespace EyeFarm
             {
                 if (this.AtomicLock != null)
                 {
+                    try
+                    {
+                        // Mono keeps an owned named mutex alive after Close; released first (fails harmlessly off its thread).
+                        this.AtomicLock.ReleaseMutex();
+                    }
+                    catch
+                    {
+                    }
+
                     try
                     {
                         //Close()は、Mutexで取得したリソースを解放する

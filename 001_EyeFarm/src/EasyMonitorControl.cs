@@ -44,7 +44,7 @@ namespace EyeFarm
             Rectangle valueArea = new Rectangle(0, titleArea.Bottom, this.Width, Math.Max(0, this.Height - titleArea.Bottom));
 
             TextRenderer.DrawText(e.Graphics, this.Title, this.Font, titleArea, fore, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
-            using (Font valueFont = new Font(this.Font.FontFamily, Math.Max(9F, valueArea.Height * 0.45F), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font valueFont = new Font(this.Font.FontFamily, Math.Max(9F, valueArea.Height * 0.35F), FontStyle.Bold, GraphicsUnit.Pixel))
             {
                 TextRenderer.DrawText(e.Graphics, this.Text, valueFont, valueArea, fore, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
             }

@@ -96,7 +96,7 @@ namespace EyeFarm
                         String imageKey = relativeFileName;
                         if (!this.imageThumbnail.Images.ContainsKey(imageKey))
                         {
-                            System.Drawing.Image orgImage = System.Drawing.Image.FromFile(absoluteFileName);
+                            System.Drawing.Image orgImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(absoluteFileName)));
                             System.Drawing.Image thumbnailImage = Assist.CreateThumbnail(orgImage, 96, 96);
                             this.imageThumbnail.Images.Add(imageKey, thumbnailImage);
                             if (orgImage != null) { orgImage.Dispose(); orgImage = null; }
@@ -276,7 +276,7 @@ namespace EyeFarm
                         String imageKey = relativeFileName;
                         if (!this.imageThumbnail.Images.ContainsKey(imageKey))
                         {
-                            image = System.Drawing.Image.FromFile(destAbsolutePathImageFileName);
+                            image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(destAbsolutePathImageFileName)));
                             System.Drawing.Image thumbnailImage = Assist.CreateThumbnail(image, 96, 96);
                             this.imageThumbnail.Images.Add(imageKey, thumbnailImage);
                             if (image != null) { image.Dispose(); image = null; }

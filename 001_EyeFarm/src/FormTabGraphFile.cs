@@ -279,89 +279,7 @@ namespace EyeFarm
 
 
 					string dbPath = Assist.CreateAbsolutePath(Solution.SolutionFilePath, Solution.GetRelativeRecordFileName());
-					System.DateTime LeftEndDateTime = dateViewDateTime.DateTime;
-					switch (opeMode)
-					{
-						case OpeMode.NORMAL:
-							switch (DataFile.BasePointIndex)
-							{
-								case 0:
-									// NOP
-									break;
-								case 1:
-									// Base point 1 puts the picked time at the centre of the
-									// window. The half span is cut to whole minutes, so a
-									// 15-minute span moves the left end back 7 minutes, not 7.5.
-									LeftEndDateTime -= new TimeSpan(0, (int)(viewTime.ViewSpan.TotalMinutes / 2), 0);
-									break;
-								case 2:
-									// Base point 2 puts the picked time at the right end. Base
-									// point 0 uses it as the left end unchanged.
-									LeftEndDateTime -= viewTime.ViewSpan;
-									break;
-							}
-							break;
-						case OpeMode.REWIND:
-							// Rewind and forward step from the stored left end, not from the
-							// picker, so repeated clicks move by one SubSpan each.
-							LeftEndDateTime = DataFile.LeftEndDateTime - viewTime.SubSpan;
-							break;
-						case OpeMode.FORWARD:
-							LeftEndDateTime = DataFile.LeftEndDateTime + viewTime.SubSpan;
-							break;
-						case OpeMode.AUTOUPDATE:
-							if (Solution.RecvToParam != null)
-							{
-								// The window moves only once the newest received record has
-								// reached or passed its right end. Otherwise the left end is kept.
-								if ((DataFile.LeftEndDateTime + viewTime.ViewSpan) <= Solution.RecvToParam.RecordTime)
-								{
-									if (DataFile.ClearAtRightEnd)
-									{
-										// With clearing at the right end, the window jumps so it
-										// starts at the newest record, cut to the hour for spans 1
-										// to 6 and to midnight for span 7. A record at 14:37 with
-										// span 3 gives 14:00.
-										LeftEndDateTime = Solution.RecvToParam.RecordTime;
-										System.DateTime DT = LeftEndDateTime;
-										switch (comboViewTimeSpan.SelectedIndex)
-										{
-											case 1:
-											case 2:
-											case 3:
-											case 4:
-											case 5:
-											case 6:
-												DT = new DateTime(DT.Year, DT.Month, DT.Day, DT.Hour, 0, 0);
-												break;
-											case 7:
-												DT = new DateTime(DT.Year, DT.Month, DT.Day, 0, 0, 0);
-												break;
-										}
-										LeftEndDateTime = DT;
-									}
-									else
-									{
-										// Without clearing, the window scrolls by one SubSpan, so
-										// recent data stays visible at the left.
-										LeftEndDateTime = DataFile.LeftEndDateTime + viewTime.SubSpan;
-									}
-								}
-								else
-								{
-									LeftEndDateTime = DataFile.LeftEndDateTime;
-								}
-
-								System.DateTime dtSrc = LeftEndDateTime;
-								// The picker always shows the hour, so a restart resumes from a
-								// time the axes can line up on.
-								System.DateTime dtAfter = new DateTime(dtSrc.Year, dtSrc.Month, dtSrc.Day, dtSrc.Hour, 0, 0);
-								dateViewDateTime.DateTime = dtAfter;
-								DataFile.ViewDateTime = dtAfter;
-							}
-
-							break;
-					}
+					System.DateTime LeftEndDateTime = GetLeftEndDateTime(opeMode, viewTime, dateViewDateTime, comboViewTimeSpan, DataFile, Solution);
 
 					// This is stored before the query, so the next rewind, forward or auto-update
 					// step starts from this window even if the fill fails.
@@ -400,6 +318,99 @@ namespace EyeFarm
 
 
 			return retVal;
+		}
+
+		/// <summary>
+		/// The left end of the window UpdateGraph draws. It needs no chart, so it is static and takes
+		/// the controls and data it reads.
+		/// </summary>
+		internal static DateTime GetLeftEndDateTime(OpeMode opeMode, XmlGraphFile.ViewTime viewTime, UltraDateTimeEditor dateViewDateTime, UltraComboEditor comboViewTimeSpan, XmlGraphFile DataFile, EyeFarmSolution Solution)
+		{
+			System.DateTime LeftEndDateTime = dateViewDateTime.DateTime;
+			switch (opeMode)
+			{
+				case OpeMode.NORMAL:
+					switch (DataFile.BasePointIndex)
+					{
+						case 0:
+							// NOP
+							break;
+						case 1:
+							// Base point 1 puts the picked time at the centre of the
+							// window. The half span is cut to whole minutes, so a
+							// 15-minute span moves the left end back 7 minutes, not 7.5.
+							LeftEndDateTime -= new TimeSpan(0, (int)(viewTime.ViewSpan.TotalMinutes / 2), 0);
+							break;
+						case 2:
+							// Base point 2 puts the picked time at the right end. Base
+							// point 0 uses it as the left end unchanged.
+							LeftEndDateTime -= viewTime.ViewSpan;
+							break;
+					}
+					break;
+				case OpeMode.REWIND:
+					// Rewind and forward step from the stored left end, not from the
+					// picker, so repeated clicks move by one SubSpan each.
+					LeftEndDateTime = DataFile.LeftEndDateTime - viewTime.SubSpan;
+					break;
+				case OpeMode.FORWARD:
+					LeftEndDateTime = DataFile.LeftEndDateTime + viewTime.SubSpan;
+					break;
+				case OpeMode.AUTOUPDATE:
+					if (Solution.RecvToParam != null)
+					{
+						// The window moves only once the newest received record has
+						// reached or passed its right end. Otherwise the left end is kept.
+						if ((DataFile.LeftEndDateTime + viewTime.ViewSpan) <= Solution.RecvToParam.RecordTime)
+						{
+							if (DataFile.ClearAtRightEnd)
+							{
+								// With clearing at the right end, the window jumps so it
+								// starts at the newest record, cut to the hour for spans 1
+								// to 6 and to midnight for span 7. A record at 14:37 with
+								// span 3 gives 14:00.
+								LeftEndDateTime = Solution.RecvToParam.RecordTime;
+								System.DateTime DT = LeftEndDateTime;
+								switch (comboViewTimeSpan.SelectedIndex)
+								{
+									case 1:
+									case 2:
+									case 3:
+									case 4:
+									case 5:
+									case 6:
+										DT = new DateTime(DT.Year, DT.Month, DT.Day, DT.Hour, 0, 0);
+										break;
+									case 7:
+										DT = new DateTime(DT.Year, DT.Month, DT.Day, 0, 0, 0);
+										break;
+								}
+								LeftEndDateTime = DT;
+							}
+							else
+							{
+								// Without clearing, the window scrolls by one SubSpan, so
+								// recent data stays visible at the left.
+								LeftEndDateTime = DataFile.LeftEndDateTime + viewTime.SubSpan;
+							}
+						}
+						else
+						{
+							LeftEndDateTime = DataFile.LeftEndDateTime;
+						}
+
+						System.DateTime dtSrc = LeftEndDateTime;
+						// The picker always shows the hour, so a restart resumes from a
+						// time the axes can line up on.
+						System.DateTime dtAfter = new DateTime(dtSrc.Year, dtSrc.Month, dtSrc.Day, dtSrc.Hour, 0, 0);
+						dateViewDateTime.DateTime = dtAfter;
+						DataFile.ViewDateTime = dtAfter;
+					}
+
+					break;
+			}
+
+			return LeftEndDateTime;
 		}
 
 		/// <summary>

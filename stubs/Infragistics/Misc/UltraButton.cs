@@ -6,5 +6,11 @@ namespace Infragistics.Win.Misc
 
     public class UltraButton : Button
     {
+        public UltraButton()
+        {
+            // Mono draws no text on a button whose text line does not fit whole inside its inner
+            // border; the dialogs' buttons are 22 px high at 9 pt, so the text may use the border.
+            Padding = new Padding(0, -2, 0, -2);
+        }
     }
 }

@@ -7,6 +7,9 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
+        // The designer adds no panels; an auto-sized strip without items would shrink to nothing.
+        public UltraStatusBar() { AutoSize = false; }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
