@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
 using Infragistics.Win;
@@ -51,6 +52,7 @@ namespace EyeFarm {
         /// <summary>
         /// MonitorTime (Index 0) の後に Index 1～lastIndex を昇順に並べる。named にない項目は番号の名称と format。
         /// 日付・時刻など数値でない項目は受信値を代入しないので、無効・非表示とする。
+        /// グリッドの他の列 (Id, 受信データの先頭, lastIndex より後の Value) も無効・非表示の項目として持つ。
         /// </summary>
         private static Dictionary<string, UnitDataDefinition> CreateUnitData(int lastIndex, DisplayFormat.FormatTypes format, params (int index, string title, DisplayFormat.FormatTypes format)[] named) {
             Dictionary<string, UnitDataDefinition> unit = new Dictionary<string, UnitDataDefinition>();
@@ -70,6 +72,11 @@ namespace EyeFarm {
                 bool numeric = DisplayFormat.FormatTypes.Integer <= type;
                 unit.Add(key, new UnitDataDefinition(key, index, !numeric, numeric, numeric, numeric, false, numeric, title, Color.Black,
                     type, float.NaN, float.NaN, float.NaN, float.NaN, false, 0, false, 0));
+            }
+            foreach (string key in new[] { "Id", "IdentifierCode", "CommVersion", "SlaveNo", "SoftVersion" }.Concat(Enumerable.Range(lastIndex, 128 - lastIndex).Select(n => "Value" + n))) {
+                int index = key.StartsWith("Value") ? int.Parse(key.Substring(5)) + 1 : 0;
+                unit.Add(key, new UnitDataDefinition(key, index, index == 0, false, false, false, false, false, key, Color.Black,
+                    DisplayFormat.FormatTypes.None, float.NaN, float.NaN, float.NaN, float.NaN, false, 0, false, 0));
             }
             return unit;
         }

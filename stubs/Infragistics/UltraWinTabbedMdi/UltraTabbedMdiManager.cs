@@ -146,8 +146,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             tab.Form.Activate();
             tab.Form.BringToFront();
             SetActive(tab);
-            // Mono leaves the tab headers unpainted after it activates a maximized child.
-            if (strip.IsHandleCreated) strip.BeginInvoke((Action)(() => strip.Refresh()));
         }
 
         internal void Close(MdiTab tab)

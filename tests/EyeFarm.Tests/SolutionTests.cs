@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Infragistics.Win.UltraWinTabbedMdi;
+using Xunit;
+
+namespace EyeFarm.Tests
+{
+    public class SolutionTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private readonly SolutionExplorer explorer = new SolutionExplorer();
+        private readonly UltraTabbedMdiManager tabs = new UltraTabbedMdiManager();
+        private readonly List<EyeFarmSolution> loaded = new List<EyeFarmSolution>();
+
+        public SolutionTests() { Directory.CreateDirectory(dir); }
+        public void Dispose()
+        {
+            loaded.ForEach(s => s.Close());
+            explorer.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        // File > New > Project as FormMainFrame runs it: create, then open what was created.
+        private EyeFarmSolution CreateAndLoad()
+        {
+            var form = new FormNewSolution { CurrentProjectLocation = dir, ProjectName = "Farm", SolutionName = "Farm",
+                CreateSolutionDirectory = true, SelectUnit = Program.EyeFarmUnitList[0] };
+            string file = string.Empty;
+            Assert.True(EyeFarmSolution.CreateSolution(null, form, explorer, tabs, ref file));
+            Assert.True(EyeFarmSolution.LoadProjectSolution(null, explorer, tabs, file, loaded));
+            return loaded.Last();
+        }
+
+        [Fact]
+        public void CreatedProjectHasItsFilesAndLoadsBackWithItsTree()
+        {
+            EyeFarmSolution project = CreateAndLoad();
+            string data = Path.Combine(dir, "Farm", "Farm", "Data");
+            Assert.True(File.Exists(Path.Combine(dir, "Farm", "Farm.efsolu")));
+            Assert.True(File.Exists(Path.Combine(dir, "Farm", "Farm", "Farm.efproj")));
+            foreach (string f in new[] { "record.db", "警報メール.efalertmail", "日誌.efdiary", "ビュー/ビュー 1.efview", "グラフ/グラフ 1.efgraph", "モニター/モニター 1.efmonitor" })
+                Assert.True(File.Exists(Path.Combine(data, f)), f);
+            Assert.Equal(EyeFarmSolution.SolutionTypes.Project, project.SolutionType);
+            Assert.NotNull(project._commProc);
+            // The tree shows the project with its connection, record, folders, files, alert mail and diary.
+            foreach (SolutionExplorer.Category c in new[] { SolutionExplorer.Category.ProjectFile, SolutionExplorer.Category.Connect, SolutionExplorer.Category.Record,
+                SolutionExplorer.Category.ViewDirectory, SolutionExplorer.Category.ViewFile, SolutionExplorer.Category.GraphDirectory, SolutionExplorer.Category.GraphFile,
+                SolutionExplorer.Category.MonitorDirectory, SolutionExplorer.Category.MonitorFile, SolutionExplorer.Category.AlertMail, SolutionExplorer.Category.Diary })
+                Assert.True(explorer.seekNodeByKey(null, project.FindSolutionItemByCategoryKey(CategoryExt.GetKey(c)).Key) != null, c.ToString());
+        }
+
+        [Fact]
+        public void DataFileIsAddedAndDeleted()
+        {
+            EyeFarmSolution project = CreateAndLoad();
+            Assert.True(EyeFarmSolution.CreateDataFile(null, explorer, tabs, dir, project, "ビュー 2", FormNewFile.CreateFileType.ViewFile));
+            SolutionExplorer.SolutionNodeItem item = project.SolutionItems.Last();
+            string file = Assist.CreateAbsolutePath(project.SolutionFilePath, item.RelativePath);
+            Assert.True(File.Exists(file));
+            Assert.NotNull(explorer.seekNodeByKey(null, item.Key));
+            var saved = new EyeFarmSolution();
+            Assert.True(EyeFarmSolution.LoadFile(null, project.SolutionFileName, ref saved));
+            Assert.Contains(saved.SolutionItems, i => i.Key == item.Key);
+            saved.Close();
+
+            // The explorer's Delete: item, node and file go, and the project is saved without it.
+            project.SolutionItems.Remove(item);
+            explorer.seekNodeByKey(null, item.Key).Remove();
+            File.Delete(file);
+            Assert.True(EyeFarmSolution.SaveFile(null, project.SolutionFileName, project));
+            saved = new EyeFarmSolution();
+            Assert.True(EyeFarmSolution.LoadFile(null, project.SolutionFileName, ref saved));
+            Assert.DoesNotContain(saved.SolutionItems, i => i.Key == item.Key);
+            saved.Close();
+        }
+    }
+}
