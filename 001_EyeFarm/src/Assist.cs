@@ -99,11 +99,12 @@ namespace EyeFarm
         public static string PathAddBackslash(string path)
         {
             _ = string.Empty;
-            // For example "C:\dir" becomes "C:\dir\". shlwapi.dll exists only on Windows, so
-            // elsewhere the same is done here.
+            // shlwapi.dll exists only on Windows; elsewhere the backslash is added here.
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) {
                 return (path.EndsWith("\\") || path.EndsWith("/")) ? path : path + "\\";
             }
+            // The native call edits the buffer in place, so it gets a MAX_PATH-sized capacity to
+            // grow into; for example "C:\dir" becomes "C:\dir\".
             StringBuilder addBackSlashMe = new StringBuilder(Assist.MaxPathLength);
             addBackSlashMe.Append(path);
             _ = _pathAddBackslash(addBackSlashMe);
@@ -278,8 +279,9 @@ namespace EyeFarm
         public static string CreateRelativePath(string basePath, string targetPath)
         {
             _ = string.Empty;
-            Uri basePath2 = new Uri(basePath);
-            Uri targetPath2 = new Uri(targetPath);
+            // Off Windows a path built with backslashes ("\tmp\x") is no URI; its slashes are turned back first.
+            Uri basePath2 = new Uri(Path.DirectorySeparatorChar == '/' ? basePath.Replace('\\', '/') : basePath);
+            Uri targetPath2 = new Uri(Path.DirectorySeparatorChar == '/' ? targetPath.Replace('\\', '/') : targetPath);
             // The result is like "..\x\y.txt". A base without a trailing backslash counts its last
             // segment as a file name.
             return (Uri.UnescapeDataString(basePath2.MakeRelativeUri(targetPath2).ToString())

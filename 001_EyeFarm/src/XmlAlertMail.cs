@@ -2,15 +2,13 @@ namespace EyeFarm {
     using System;
     using System.Collections.Generic;
     using System.IO;
-    using System.Linq;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
 
     /// <summary>
     /// 警報メールファイル(.efalertmail)。警報の項目とメール設定を保存する。
     /// </summary>
     [DataContract]
-    public class XmlAlertMail {
+    public class XmlAlertMail : XmlDataFile<XmlAlertMail> {
         [DataMember(Order = 0)]
         public string UniqueKey { get; set; }
         [DataMember(Order = 1)]
@@ -33,15 +31,9 @@ namespace EyeFarm {
         public XmlAlertMail() {
             Initialize(default(StreamingContext));
         }
-        /// <summary>
-        /// The definitions are copied one by one, so the file never shares the unit table's objects.
-        /// unit may be null (no unit selected), which leaves the dictionary empty.
-        /// </summary>
         public XmlAlertMail(Guid unitKey, Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unit) : this() {
             UnitKey = unitKey;
-            if (unit != null) {
-                UnitDataDefinitionDictionary = unit.ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
-            }
+            UnitDataDefinitionDictionary = CopyUnit(unit);
         }
 
         /// <summary>
@@ -58,27 +50,6 @@ namespace EyeFarm {
                 }
                 MailSetting = mailSetting;
             }
-        }
-
-        public static bool SaveFile(IWin32Window owner, string fileName, XmlAlertMail data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerSave<XmlAlertMail>(fileName, data);
-            } catch (Exception ex) {
-                Program.MessageBoxExclamation(owner, string.Format("{0}\n\n{1}", ex.Message, fileName));
-            }
-            return result;
-        }
-        /// <summary>
-        /// Any error is swallowed like EyeFarmSolution.LoadFile; data is then left as it was.
-        /// </summary>
-        public static bool LoadFile(IWin32Window owner, string fileName, ref XmlAlertMail data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerLoad<XmlAlertMail>(fileName, ref data);
-            } catch (Exception) {
-            }
-            return result;
         }
     }
 }

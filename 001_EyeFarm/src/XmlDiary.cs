@@ -3,13 +3,12 @@ namespace EyeFarm {
     using System.Collections.Generic;
     using System.IO;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
 
     /// <summary>
     /// 日誌ファイル(.efdiary)。カレンダーの予定と日ごとの写真を保存する。
     /// </summary>
     [DataContract]
-    public class XmlDiary {
+    public class XmlDiary : XmlDataFile<XmlDiary> {
         [DataMember(Order = 0)]
         public string UniqueKey { get; set; }
         [DataMember(Order = 1)]
@@ -41,27 +40,6 @@ namespace EyeFarm {
         private void Initialize(StreamingContext context) {
             DiaryData = DiaryData ?? new MemoryStream();
             Images = Images ?? new Dictionary<string, List<string>>();
-        }
-
-        public static bool SaveFile(IWin32Window owner, string fileName, XmlDiary data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerSave<XmlDiary>(fileName, data);
-            } catch (Exception ex) {
-                Program.MessageBoxExclamation(owner, string.Format("{0}\n\n{1}", ex.Message, fileName));
-            }
-            return result;
-        }
-        /// <summary>
-        /// Any error is swallowed like EyeFarmSolution.LoadFile; data is then left as it was.
-        /// </summary>
-        public static bool LoadFile(IWin32Window owner, string fileName, ref XmlDiary data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerLoad<XmlDiary>(fileName, ref data);
-            } catch (Exception) {
-            }
-            return result;
         }
     }
 }

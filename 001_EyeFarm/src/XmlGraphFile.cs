@@ -4,13 +4,12 @@ namespace EyeFarm {
     using System.IO;
     using System.Linq;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
 
     /// <summary>
     /// グラフファイル(.efgraph)。グラフの項目、レイヤー、表示期間と画面配置を保存する。
     /// </summary>
     [DataContract]
-    public class XmlGraphFile {
+    public class XmlGraphFile : XmlDataFile<XmlGraphFile> {
         /// <summary>
         /// 表示期間。ViewSpan is the width of the chart window, SubSpan the axis interval and the
         /// rewind/forward/auto-follow step.
@@ -92,9 +91,7 @@ namespace EyeFarm {
         }
         public XmlGraphFile(Guid unitKey, Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unit) : this() {
             UnitKey = unitKey;
-            if (unit != null) {
-                UnitDataDefinitionDictionary = unit.ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
-            }
+            UnitDataDefinitionDictionary = CopyUnit(unit);
         }
 
         /// <summary>
@@ -112,24 +109,6 @@ namespace EyeFarm {
                 ViewDateTime = new DateTime(now.Year, now.Month, now.Day, now.Hour, 0, 0);
             }
             if (LeftEndDateTime == DateTime.MinValue) LeftEndDateTime = ViewDateTime;
-        }
-
-        public static bool SaveFile(IWin32Window owner, string fileName, XmlGraphFile data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerSave<XmlGraphFile>(fileName, data);
-            } catch (Exception ex) {
-                Program.MessageBoxExclamation(owner, string.Format("{0}\n\n{1}", ex.Message, fileName));
-            }
-            return result;
-        }
-        public static bool LoadFile(IWin32Window owner, string fileName, ref XmlGraphFile data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerLoad<XmlGraphFile>(fileName, ref data);
-            } catch (Exception) {
-            }
-            return result;
         }
     }
 }

@@ -1,15 +1,13 @@
 namespace EyeFarm {
     using System;
     using System.Collections.Generic;
-    using System.Linq;
     using System.Runtime.Serialization;
-    using System.Windows.Forms;
 
     /// <summary>
     /// ビューファイル(.efview)。表示する項目と表示範囲を保存する。
     /// </summary>
     [DataContract]
-    public class XmlViewFile {
+    public class XmlViewFile : XmlDataFile<XmlViewFile> {
         [DataMember(Order = 0)]
         public string UniqueKey { get; set; }
         [DataMember(Order = 1)]
@@ -26,15 +24,9 @@ namespace EyeFarm {
         public XmlViewFile() {
             Initialize(default(StreamingContext));
         }
-        /// <summary>
-        /// The definitions are copied one by one, so the file never shares the unit table's objects.
-        /// unit may be null (no unit selected), which leaves the dictionary empty.
-        /// </summary>
         public XmlViewFile(Guid unitKey, Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unit) : this() {
             UnitKey = unitKey;
-            if (unit != null) {
-                UnitDataDefinitionDictionary = unit.ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
-            }
+            UnitDataDefinitionDictionary = CopyUnit(unit);
         }
 
         /// <summary>
@@ -45,27 +37,6 @@ namespace EyeFarm {
             UnitDataDefinitionDictionary = UnitDataDefinitionDictionary ?? new Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition>();
             if (RangeBegin == DateTime.MinValue) RangeBegin = DateTime.Today;
             if (RangeEnd == DateTime.MinValue) RangeEnd = DateTime.Today;
-        }
-
-        public static bool SaveFile(IWin32Window owner, string fileName, XmlViewFile data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerSave<XmlViewFile>(fileName, data);
-            } catch (Exception ex) {
-                Program.MessageBoxExclamation(owner, string.Format("{0}\n\n{1}", ex.Message, fileName));
-            }
-            return result;
-        }
-        /// <summary>
-        /// Any error is swallowed like EyeFarmSolution.LoadFile; data is then left as it was.
-        /// </summary>
-        public static bool LoadFile(IWin32Window owner, string fileName, ref XmlViewFile data) {
-            bool result = false;
-            try {
-                result = Assist.DataContractSerializerLoad<XmlViewFile>(fileName, ref data);
-            } catch (Exception) {
-            }
-            return result;
         }
     }
 }
