@@ -251,12 +251,13 @@ namespace EyeFarm {
                                 } catch (Exception) {
                                 }
                                 try {
+                                    // The comm processor is created before the tabbed layout loads,
+                                    // because a restored Connect tab reads it when shown (under Mono
+                                    // Shown is raised inside Show). Success is reported only after
+                                    // the layout loads.
+                                    solution_._commProc = new ASyncCommRecvProc();
                                     solution_.TabbedMdiManagerData.Seek(0L, SeekOrigin.Begin);
                                     tabManager.LoadFromXml(solution_.TabbedMdiManagerData);
-                                    // The comm processor is created and the method reports success
-                                    // only after the tabbed layout loads. A layout that fails to
-                                    // restore leaves _commProc null and returns false.
-                                    solution_._commProc = new ASyncCommRecvProc();
                                     result = true;
                                 } catch (Exception) {
                                 }

@@ -488,7 +488,7 @@ namespace EyeFarm
                             projectLocations.Add(dlg.CurrentProjectLocation);
                             projectLocations.Sort();
                         }
-                        SaveProjectLocations(currentProjectLocation, projectLocations);
+                        SaveProjectLocations(dlg.CurrentProjectLocation, projectLocations);
 
                         string projectSolutionFileName = String.Empty;
                         if (EyeFarmSolution.CreateSolution(this, dlg, explorerSolution, tabbedMdiManagerMainFrame, ref projectSolutionFileName)) {

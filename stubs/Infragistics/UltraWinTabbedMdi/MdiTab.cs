@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         readonly UltraTabbedMdiManager manager;
         string text;
-        internal TabPage Page;
+        internal ToolStripButton Page;
 
         internal MdiTab(UltraTabbedMdiManager manager) { this.manager = manager; }
 

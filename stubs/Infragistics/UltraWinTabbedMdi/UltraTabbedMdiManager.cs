@@ -1,9 +1,11 @@
 // Stand-in for the Infragistics WinForms suite (not served by any registry): the tabbed MDI
 // manager (UltraTabbedMdiManager). It keeps one keyed MdiTab per MDI child of MdiParent that is
-// shown, shows them as a tab strip (a WinForms TabControl, with a close button) above the MDI
-// client area and shows the children maximized. A new child's tab is active as soon as its Show()
-// returns. SaveAsXml/LoadFromXml write and read the open tabs' keys and texts as plain text lines
-// of the stand-in's own; LoadFromXml raises RestoreTab per stored tab that is not open yet.
+// shown, shows them as a tab strip above the MDI client area (a ToolStrip: one button per tab,
+// checked while active, and a close button; Mono did not reliably repaint a TabControl squeezed to
+// its tab row, and it took the focus from the child) and shows the children maximized. A new
+// child's tab is active as soon as its Show() returns. SaveAsXml/LoadFromXml write and read the
+// open tabs' keys and texts as plain text lines of the stand-in's own; LoadFromXml raises
+// RestoreTab per stored tab that is not open yet.
 // There is no dragging, moving or splitting of tabs, so TabDropped, TabMoved, TabGroupResized,
 // TabGroupScrolled and SplitterDragged are never raised.
 namespace Infragistics.Win.UltraWinTabbedMdi
@@ -23,9 +25,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         readonly List<MdiTab> tabs = new List<MdiTab>();
         Form mdiParent;
         MdiClient client;
-        Panel strip;
-        TabControl tabControl;
-        bool initializing, loading, syncing, parentClosing;
+        ToolStrip strip;
+        bool initializing, loading, parentClosing;
         MdiTab closing;     // the tab MdiTab.Close() is closing
         MdiTab restoring;   // the stored tab whose form RestoreTab is showing
 
@@ -69,16 +70,11 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             };
             mdiParent.FormClosing += (s, e) => parentClosing = !e.Cancel;
 
-            tabControl = new TabControl { Dock = DockStyle.Fill };
-            tabControl.SelectedIndexChanged += (s, e) => {
-                if (!syncing && tabControl.SelectedIndex >= 0) Activate(tabs[tabControl.SelectedIndex]);
-            };
-            var close = new Button { Text = "×", Dock = DockStyle.Right, Width = 24, TabStop = false, FlatStyle = FlatStyle.Flat };
+            var close = new ToolStripButton("×") { Alignment = ToolStripItemAlignment.Right };
             close.Visible = TabGroupSettings.CloseButtonLocation == TabCloseButtonLocation.Right;
             close.Click += (s, e) => ActiveTab?.Close();
-            strip = new Panel { Dock = DockStyle.Top, Height = 24, Visible = false };
-            strip.Controls.Add(tabControl);
-            strip.Controls.Add(close);
+            strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = false, Visible = false };
+            strip.Items.Add(close);
             // In front of the other docked controls, so it docks last, over the client area
             // (Mono lays the MDI client out after them).
             mdiParent.Controls.Add(strip);
@@ -97,11 +93,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         {
             MdiTab tab = restoring != null && restoring.Form == null ? restoring : new MdiTab(this) { Text = child.Text };
             tab.Form = child;
-            tab.Page = new TabPage(tab.Text ?? "");
+            tab.Page = new ToolStripButton(tab.Text ?? "");
+            tab.Page.Click += (s, e) => Activate(tab);
             tabs.Add(tab);
-            syncing = true;
-            tabControl.TabPages.Add(tab.Page);
-            syncing = false;
+            strip.Items.Add(tab.Page);
             strip.Visible = true;
             child.WindowState = FormWindowState.Maximized;
             SetActive(tab);
@@ -115,9 +110,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             if (tab == null) return;
             int index = tabs.IndexOf(tab);
             tabs.RemoveAt(index);
-            syncing = true;
-            tabControl.TabPages.Remove(tab.Page);
-            syncing = false;
+            strip.Items.Remove(tab.Page);
             strip.Visible = tabs.Count > 0;
             // Closing with the MDI parent activates no other tab (its handlers would see the
             // layout shrink tab by tab).
@@ -134,9 +127,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         {
             if (ActiveTab == tab) return;
             ActiveTab = tab;
-            syncing = true;
-            tabControl.SelectedIndex = tabs.IndexOf(tab);
-            syncing = false;
+            foreach (MdiTab t in tabs) t.Page.Checked = t == tab;
             if (!loading) TabActivated?.Invoke(this, new MdiTabEventArgs(tab));
         }
 
