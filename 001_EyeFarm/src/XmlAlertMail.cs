@@ -9,12 +9,6 @@ namespace EyeFarm {
     /// </summary>
     [DataContract]
     public class XmlAlertMail : XmlDataFile<XmlAlertMail> {
-        [DataMember(Order = 0)]
-        public string UniqueKey { get; set; }
-        [DataMember(Order = 1)]
-        public string EyeFarmVersion { get; set; }
-        [DataMember(Order = 2)]
-        public Guid UnitKey { get; internal set; }
         [DataMember(Order = 3)]
         public Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> UnitDataDefinitionDictionary { get; set; }
         /// <summary>

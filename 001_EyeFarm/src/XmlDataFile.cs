@@ -10,6 +10,12 @@ namespace EyeFarm {
     /// </summary>
     [DataContract]
     public abstract class XmlDataFile<T> where T : XmlDataFile<T> {
+        [DataMember(Order = 0)]
+        public string UniqueKey { get; set; }
+        [DataMember(Order = 1)]
+        public string EyeFarmVersion { get; set; }
+        [DataMember(Order = 2)]
+        public Guid UnitKey { get; internal set; }
         public static bool SaveFile(IWin32Window owner, string fileName, T data) {
             bool result = false;
             try {

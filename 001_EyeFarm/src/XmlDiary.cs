@@ -9,12 +9,6 @@ namespace EyeFarm {
     /// </summary>
     [DataContract]
     public class XmlDiary : XmlDataFile<XmlDiary> {
-        [DataMember(Order = 0)]
-        public string UniqueKey { get; set; }
-        [DataMember(Order = 1)]
-        public string EyeFarmVersion { get; set; }
-        [DataMember(Order = 2)]
-        public Guid UnitKey { get; internal set; }
         /// <summary>
         /// カレンダー(calendarInfo.Save/Load)のデータ。Seek to 0 before use.
         /// </summary>

@@ -49,12 +49,6 @@ namespace EyeFarm {
         /// </summary>
         private static readonly string[] LayerKeys = Enumerable.Range(1, 8).Select(n => "Layer" + n).ToArray();
 
-        [DataMember(Order = 0)]
-        public string UniqueKey { get; set; }
-        [DataMember(Order = 1)]
-        public string EyeFarmVersion { get; set; }
-        [DataMember(Order = 2)]
-        public Guid UnitKey { get; internal set; }
         [DataMember(Order = 3)]
         public Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> UnitDataDefinitionDictionary { get; set; }
         /// <summary>レイヤーキー → 項目の Key (未割当は "")</summary>
