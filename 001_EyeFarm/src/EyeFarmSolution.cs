@@ -188,8 +188,9 @@ namespace EyeFarm {
                 #endregion
 
                 {
-                    // This is the second, kept load of the same file. The instance is added to
-                    // solutions and keeps its lock for as long as the caller holds it.
+                    // This is the second load of the same file. A solution file is added to
+                    // solutions and keeps its lock for as long as the caller holds it; a project
+                    // file is closed again, as the load below keeps it.
                     string projectFileName_ = projectSolutionFileName;
                     try {
                         EyeFarmSolution project_ = new EyeFarmSolution();
@@ -197,9 +198,8 @@ namespace EyeFarm {
                         if (!LoadFile(owner, projectFileName_, ref project_)) {
                             throw new Exception("プロジェクトファイルの読み込みに失敗しました。");
                         }
-                        solutions.Add(project_);
-
                         if (project_.IsSolutionFormat) {
+                            solutions.Add(project_);
                             solutionFileFormat = true;
                             List<string> projectFileNames = new List<string>();
                             foreach (SolutionExplorer.SolutionNodeItem item in project_.SolutionItems) {
@@ -210,6 +210,7 @@ namespace EyeFarm {
                                 }
                             }
                         } else {
+                            project_.Close();
                             solutionFileFormat = false;
                             solutionFileName = projectSolutionFileName;
                         }
@@ -220,9 +221,9 @@ namespace EyeFarm {
                     }
 
                     {
-                        // For a project file this names the same file that was loaded just above,
-                        // so that file is loaded twice. Both instances go into solutions, and each
-                        // holds its own lock object.
+                        // The project file: the one the solution names, or for a project file the
+                        // same file again. This instance goes into solutions with its port object
+                        // and mail log.
                         string solutionFileName_ = solutionFileName;
                         explorer.ClearNodes();
 

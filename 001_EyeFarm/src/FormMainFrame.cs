@@ -504,7 +504,7 @@ namespace EyeFarm
                 {
                     string targetFolder = Program.DefaultProjectLocationDirectory;
                     try {
-                        if (Assist.OpenFile(ref targetFolder, "プロジェクト/ソリューションを開く", "EyeFarm プロジェクト/ソリューション|*.efsolu", Program.DefaultProjectLocationDirectory)) {
+                        if (Assist.OpenFile(ref targetFolder, "プロジェクト/ソリューションを開く", "EyeFarm プロジェクト/ソリューション|*.efsolu;*.efproj", Program.DefaultProjectLocationDirectory)) {
                             // The current solution is closed only after a file has been chosen. If
                             // loading then fails, the message is shown and nothing stays open.
                             CloseSolution();
@@ -531,6 +531,7 @@ namespace EyeFarm
                 }
                 break;
             case "keyFileSave":
+            case "keyFileSaveAll":
                 {
                     // The single explorer tree and tab layout are written into each solution's
                     // streams before its file is saved. A serialization failure is ignored, so the

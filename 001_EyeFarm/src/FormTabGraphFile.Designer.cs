@@ -57,6 +57,7 @@ namespace EyeFarm
             this.checkHeavyThickness = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.checkClearAtRightEnd = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.checkAutoUpdate = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+            this.buttonSelectUnitValue = new Infragistics.Win.Misc.UltraButton();
             this.buttonForward = new Infragistics.Win.Misc.UltraButton();
             this.buttonUpdate = new Infragistics.Win.Misc.UltraButton();
             this.buttonRewind = new Infragistics.Win.Misc.UltraButton();
@@ -105,6 +106,7 @@ namespace EyeFarm
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.checkHeavyThickness);
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.checkClearAtRightEnd);
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.checkAutoUpdate);
+            this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.buttonSelectUnitValue);
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.buttonForward);
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.buttonUpdate);
             this.FormTabGraphFile_Fill_Panel.ClientArea.Controls.Add(this.buttonRewind);
@@ -243,6 +245,15 @@ namespace EyeFarm
             this.checkAutoUpdate.TabIndex = 8;
             this.checkAutoUpdate.Text = "自動更新";
             this.checkAutoUpdate.CheckStateChanged += new System.EventHandler(this.checkAutoUpdate_CheckStateChanged);
+            // 
+            // buttonSelectUnitValue
+            // 
+            this.buttonSelectUnitValue.Location = new System.Drawing.Point(635, 11);
+            this.buttonSelectUnitValue.Name = "buttonSelectUnitValue";
+            this.buttonSelectUnitValue.Size = new System.Drawing.Size(70, 22);
+            this.buttonSelectUnitValue.TabIndex = 16;
+            this.buttonSelectUnitValue.Text = "項目選択";
+            this.buttonSelectUnitValue.Click += new System.EventHandler(this.buttonSelectUnitValue_Click);
             // 
             // buttonForward
             // 
@@ -543,6 +554,7 @@ namespace EyeFarm
         private Infragistics.Win.Misc.UltraButton buttonRewind;
         private Infragistics.Win.Misc.UltraButton buttonUpdate;
         private Infragistics.Win.Misc.UltraButton buttonForward;
+        private Infragistics.Win.Misc.UltraButton buttonSelectUnitValue;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkAutoUpdate;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkClearAtRightEnd;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor checkHeavyThickness;

@@ -316,6 +316,39 @@ namespace EyeFarm
                 }
             }
         }
+
+        /// <summary>
+        /// 項目選択。描画する項目 (レイヤー数まで) と線の色を写しの上で選び、OK でファイルの定義にする
+        /// (FormTabAlertMail の項目選択と同じ流れ)。Cancel なら何も変わらない。
+        /// </summary>
+        private void buttonSelectUnitValue_Click(object sender, EventArgs e)
+        {
+            Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unitDataDefinitionDictionary = this.DataFile.UnitDataDefinitionDictionary
+                .ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
+
+            FormSelectUnitValue dialog = new FormSelectUnitValue();
+            dialog.SelectType = FormSelectUnitValue.SelectUnit.SelectLayer;
+            dialog.MaxSelectCount = this.DataFile.LayerToUnique.Count;
+            dialog.UnitDataDefinitionList = unitDataDefinitionDictionary.Values.ToList().FindAll(unitDef => unitDef.NotHide && !unitDef.Header);
+
+            if (DialogResult.OK == dialog.ShowDialog(this.Owner))
+            {
+                this.DataFile.UnitDataDefinitionDictionary = unitDataDefinitionDictionary;
+                List<EyeFarmUnitDefinition.UnitDataDefinition> currentUnitDataDefinitionList = GetTargetUnitDataDefinitionList(this.DataFile.UnitDataDefinitionDictionary.Values.ToList());
+                this.gridDataLayer.DataSource = currentUnitDataDefinitionList;
+
+                // (InfoGrid) 重複排除用の辞書作成、先頭の項目をハイライトして表示 (Shown と同じ)
+                this.EntryLayerToUnique();
+                string uniqueKey = currentUnitDataDefinitionList.Count > 0 ? currentUnitDataDefinitionList[0].Key : string.Empty;
+                this.EntryHilightLayerToUnique(uniqueKey);
+                this.UpdateLayer();
+                this.ActiveLayer(uniqueKey);
+
+                this.InitilizeEasyMonitors();
+                this.UpdateGraph(this.checkAutoUpdate.CheckState == CheckState.Checked ? OpeMode.AUTOUPDATE : OpeMode.NORMAL);
+                this.SaveDataFile();
+            }
+        }
     }
 
     /// <summary>

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabbedMdi;
+using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace EyeFarm.Tests
@@ -74,6 +77,68 @@ namespace EyeFarm.Tests
             Assert.True(EyeFarmSolution.LoadFile(null, project.SolutionFileName, ref saved));
             Assert.DoesNotContain(saved.SolutionItems, i => i.Key == item.Key);
             saved.Close();
+        }
+
+        private static T Field<T>(FormMainFrame frame, string name) =>
+            (T)typeof(FormMainFrame).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
+
+        // File > New > Project in the main window, without a solution folder: the project file is opened.
+        private string CreateProject(FormMainFrame frame)
+        {
+            var form = new FormNewSolution { CurrentProjectLocation = dir, ProjectName = "Farm", SolutionName = "Farm", SelectUnit = Program.EyeFarmUnitList[0] };
+            string file = string.Empty;
+            Assert.True(EyeFarmSolution.CreateSolution(frame, form, Field<SolutionExplorer>(frame, "explorerSolution"), Field<UltraTabbedMdiManager>(frame, "tabbedMdiManagerMainFrame"), ref file));
+            Assert.Equal(".efproj", Path.GetExtension(file));
+            return file;
+        }
+
+        private static void Open(FormMainFrame frame, string file) =>
+            EyeFarmSolution.LoadProjectSolution(frame, Field<SolutionExplorer>(frame, "explorerSolution"), Field<UltraTabbedMdiManager>(frame, "tabbedMdiManagerMainFrame"), file, frame.LoadedSolutions);
+
+        [Fact]
+        public void ProjectWithoutSolutionFolderIsLoadedOnceWithItsPortAndOpensAgainAfterClose()
+        {
+            var frame = new FormMainFrame();
+            try {
+                string file = CreateProject(frame);
+                for (int i = 0; i < 2; i++) {
+                    Open(frame, file);
+                    Assert.NotNull(frame.LoadedSolutions.Single()._commProc);
+                    Assert.True(frame.CloseSolution());
+                    Assert.False(AtomFileLock.IsAlreadyName(file));
+                }
+            } finally {
+                frame.LoadedSolutions.ForEach(s => s.Close());
+                frame.Dispose();
+            }
+        }
+
+        [Fact]
+        public void SaveAllWritesTheExplorerTreeIntoTheProjectFile()
+        {
+            var frame = new FormMainFrame();
+            try {
+                string file = CreateProject(frame);
+                Open(frame, file);
+                UltraTreeNode node = Field<SolutionExplorer>(frame, "explorerSolution").treeExplorer.Nodes.Cast<UltraTreeNode>().First();
+                bool expanded = !node.Expanded;
+                node.Expanded = expanded;
+
+                // File > すべてを保存
+                typeof(FormMainFrame).GetMethod("toolbarsManagerMainFrame_ToolClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frame, new object[] { null, new ToolClickEventArgs(new ButtonTool("keyFileSaveAll")) });
+                frame.CloseSolution();
+
+                var saved = new EyeFarmSolution();
+                Assert.True(EyeFarmSolution.LoadFile(null, file, ref saved));
+                saved.Close();
+                saved.SolutionExplorerTreeNodeData.Seek(0L, SeekOrigin.Begin);
+                explorer.LoadFromXml(saved.SolutionExplorerTreeNodeData);
+                Assert.Equal(expanded, explorer.treeExplorer.GetNodeByKey(node.Key).Expanded);
+            } finally {
+                frame.LoadedSolutions.ForEach(s => s.Close());
+                frame.Dispose();
+            }
         }
     }
 }
