@@ -19,8 +19,7 @@ namespace Infragistics.Win.UltraWinEditors
                 appearance = value;
                 if (value == null) return;
                 value.ApplyColors(this, false);
-                TextAlign = value.TextHAlignAsString == "Center" ? HorizontalAlignment.Center
-                    : value.TextHAlignAsString == "Right" ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+                TextAlign = value.HorizontalAlignment;
             }
         }
 

@@ -41,6 +41,16 @@ namespace Infragistics.Win
             }
         }
 
+        // The horizontal alignment string as a WinForms HorizontalAlignment, for the editors' TextAlign.
+        internal System.Windows.Forms.HorizontalAlignment HorizontalAlignment
+        {
+            get
+            {
+                return TextHAlignAsString == "Center" ? System.Windows.Forms.HorizontalAlignment.Center
+                    : TextHAlignAsString == "Right" ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
+            }
+        }
+
         // Puts the colours that were set on a WinForms control; unset ones leave the control's own.
         // Only controls that can show a transparent background are given one.
         internal void ApplyColors(System.Windows.Forms.Control control, bool canBeTransparent)
