@@ -50,7 +50,7 @@ namespace EyeFarm
             if (r != null && r.Length > 0)
                 AssemblyVersion = (r[0] as AssemblyVersionAttribute).Version;
             else
-                AssemblyVersion = string.Empty;
+                AssemblyVersion = myAssembly.GetName().Version.ToString();
             r = myAssembly.GetCustomAttributes(typeof(System.Reflection.AssemblyFileVersionAttribute), false);
             if (r != null && r.Length > 0)
             {
