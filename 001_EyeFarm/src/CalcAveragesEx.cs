@@ -114,15 +114,15 @@ namespace EyeFarm
         DateTime theDayTime = new DateTime(_cullentDateTime.Year, _cullentDateTime.Month, _cullentDateTime.Day, 0, 0, 0);
         //日出から
         DateTime teamNoonSunRise = theDayTime; //横ばい計算用の変数
-        // Value54 is truncated to whole minutes after midnight. For example, with a value of 420
+        // Value71 is truncated to whole minutes after midnight. For example, with a value of 420
         // and a current time of 06:50, 07:00 has not passed yet, so the sunrise anchor is
         // yesterday.
-        if (_cullentDateTime < (teamNoonSunRise + new TimeSpan(0, (int)recvToParam.Value54, 0))) teamNoonSunRise = teamNoonSunRise.AddDays(-1);
+        if (_cullentDateTime < (teamNoonSunRise + new TimeSpan(0, (int)recvToParam.Value71, 0))) teamNoonSunRise = teamNoonSunRise.AddDays(-1);
         //from日出(横ばい = 日出時刻)
         DateTime teamDayTimeRT = theDayTime; //昼夜計算用の変数
         // This sets the anchor day for the DayOrNight split, using the same rule as the line
         // above.
-        if (_cullentDateTime < (teamDayTimeRT + new TimeSpan(0, (int)recvToParam.Value54, 0))) teamDayTimeRT = teamDayTimeRT.AddDays(-1);
+        if (_cullentDateTime < (teamDayTimeRT + new TimeSpan(0, (int)recvToParam.Value71, 0))) teamDayTimeRT = teamDayTimeRT.AddDays(-1);
 
         DateTime teamSunRise = teamDayTimeRT;
         DateTime teamSunSet = teamDayTimeRT;
