@@ -285,7 +285,7 @@ namespace EyeFarm {
         /// Builds the folder tree and the default files, fills the explorer, and writes the .efproj
         /// file. If the solution-directory option is set, it also writes an .efsolu file one level
         /// up. On success projectSolutionFileName is set to the file that should be opened next. On
-        /// any failure the whole solutionLocation folder is deleted and the explorer is cleared.
+        /// any failure the solutionLocation folder, if this call created it, is deleted and the explorer is cleared.
         /// </summary>
         public static bool CreateSolution(IWin32Window owner, FormNewSolution form, SolutionExplorer explorer, UltraTabbedMdiManager tabManager,
             ref string projectSolutionFileName) {
@@ -307,6 +307,7 @@ namespace EyeFarm {
             string photoDirectoryName = string.Empty;
             Guid unitKey = Guid.Empty;
             string error = string.Empty;
+            bool solutionLocationCreated = false;
 
             // These keys are shared between the explorer nodes and the saved SolutionNodeItem
             // entries. Later lookups such as FindSolutionItemByKey and seekNodeByKey depend on the
@@ -423,6 +424,7 @@ namespace EyeFarm {
                     try {
                         if (!Directory.Exists(solutionLocation)) {
                             Directory.CreateDirectory(solutionLocation);
+                            solutionLocationCreated = true;
                         }
                         projectLocation = Assist.PathAddBackslash(solutionLocation) +
                             projectName;
@@ -436,6 +438,7 @@ namespace EyeFarm {
                     try {
                         if (!Directory.Exists(solutionLocation)) {
                             Directory.CreateDirectory(solutionLocation);
+                            solutionLocationCreated = true;
                         }
                         projectLocation = solutionLocation;
                     } catch (Exception ex) {
@@ -796,9 +799,8 @@ namespace EyeFarm {
 
                 #region Create project file...
                 try {
-                    // When the .efproj file already exists, nothing is written, including the
-                    // solution-level entry for the project. The .efsolu file created afterwards
-                    // then lists no project.
+                    // When the .efproj file already exists, nothing is written to it, but the
+                    // solution-level entry for the project is still added.
                     if (!File.Exists(projectFileName)) {
                         EyeFarmSolution project = new EyeFarmSolution(SolutionTypes.Project, unitKey);
                         EyeFarmUnit targetUnit_ = Program.EyeFarmUnitList.Find(delegate (EyeFarmUnit unit_) {
@@ -877,6 +879,9 @@ namespace EyeFarm {
                             solutionNodeList.Add(new SolutionExplorer.SolutionNodeItem(Guid.NewGuid().ToString(),
                                 "directory", relativePath2));
                         }
+                    } else if (useSolutionExplorer) {
+                        solutionNodeList.Add(new SolutionExplorer.SolutionNodeItem(Guid.NewGuid().ToString(),
+                            "directory", Assist.CreateRelativePath(solutionLocation, projectFileName)));
                     }
                 } catch (Exception ex) {
                     throw new Exception(string.Format("{0}\n\n{1}",
@@ -928,12 +933,11 @@ namespace EyeFarm {
                 Program.MessageBoxExclamation(owner, ex.Message);
             }
 
-            // Rollback removes the whole solutionLocation tree. In project-only mode that is the
-            // project folder itself, so files that already existed there before the call are
-            // deleted as well.
+            // Rollback removes the whole solutionLocation tree, but only when this call created
+            // that folder, so a folder that already existed before the call is kept.
             try {
                 if (!result) {
-                    if (Directory.Exists(solutionLocation)) {
+                    if (solutionLocationCreated && Directory.Exists(solutionLocation)) {
                         try {
                             if (Directory.Exists(solutionLocation)) {
                                 Assist.DeleteDirectory(solutionLocation);

@@ -25,13 +25,20 @@ namespace EyeFarm.Tests
             Directory.Delete(dir, true);
         }
 
+        // File > New > Project with a solution folder; the file to open, or null when creating failed.
+        private string Create(string solutionName = "Farm")
+        {
+            var form = new FormNewSolution { CurrentProjectLocation = dir, ProjectName = "Farm", SolutionName = solutionName,
+                CreateSolutionDirectory = true, SelectUnit = Program.EyeFarmUnitList[0] };
+            string file = string.Empty;
+            return EyeFarmSolution.CreateSolution(null, form, explorer, tabs, ref file) ? file : null;
+        }
+
         // File > New > Project as FormMainFrame runs it: create, then open what was created.
         private EyeFarmSolution CreateAndLoad()
         {
-            var form = new FormNewSolution { CurrentProjectLocation = dir, ProjectName = "Farm", SolutionName = "Farm",
-                CreateSolutionDirectory = true, SelectUnit = Program.EyeFarmUnitList[0] };
-            string file = string.Empty;
-            Assert.True(EyeFarmSolution.CreateSolution(null, form, explorer, tabs, ref file));
+            string file = Create();
+            Assert.NotNull(file);
             Assert.True(EyeFarmSolution.LoadProjectSolution(null, explorer, tabs, file, loaded));
             return loaded.Last();
         }
@@ -52,6 +59,35 @@ namespace EyeFarm.Tests
                 SolutionExplorer.Category.ViewDirectory, SolutionExplorer.Category.ViewFile, SolutionExplorer.Category.GraphDirectory, SolutionExplorer.Category.GraphFile,
                 SolutionExplorer.Category.MonitorDirectory, SolutionExplorer.Category.MonitorFile, SolutionExplorer.Category.AlertMail, SolutionExplorer.Category.Diary })
                 Assert.True(explorer.seekNodeByKey(null, project.FindSolutionItemByCategoryKey(CategoryExt.GetKey(c)).Key) != null, c.ToString());
+        }
+
+        [Fact]
+        public void ASolutionMadeAgainOverItsProjectListsItAndAFailedOneKeepsTheFolderThatWasThere()
+        {
+            // Closes the message boxes that a failure shows.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => {
+                foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                    box.Close();
+            };
+            answer.Start();
+            try {
+                // The solution file was lost, and the same names are given again.
+                File.Delete(Create());
+                string file = Create();
+                Assert.True(EyeFarmSolution.LoadProjectSolution(null, explorer, tabs, file, loaded));
+                Assert.Contains(loaded, s => s.SolutionType == EyeFarmSolution.SolutionTypes.Project);
+
+                // A solution named like a folder of the user's own, where a file blocks the project folder.
+                string house = Path.Combine(dir, "House");
+                Directory.CreateDirectory(house);
+                File.WriteAllText(Path.Combine(house, "notes.txt"), "mine");
+                File.WriteAllText(Path.Combine(house, "Farm"), "mine");
+                Assert.Null(Create("House"));
+                Assert.True(File.Exists(Path.Combine(house, "notes.txt")));
+            } finally {
+                answer.Dispose();
+            }
         }
 
         [Fact]
