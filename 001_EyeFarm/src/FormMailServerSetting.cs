@@ -82,11 +82,11 @@ namespace EyeFarm
             {
                 this.textServer.Text = MailSetting.Host;
                 this.numericServerPort.Value = MailSetting.Port;
-                // Every lookup here can throw, for example on a null MailSetting or a SecureSocket
-                // value missing from SecureSocketList. The empty catch then leaves this field and
+                // Every lookup here can throw, for example on a null MailSetting. The empty catch
+                // then leaves this field and
                 // all later ones at their designer defaults, so the order of these lines decides
                 // which values still load.
-                this.comboSecurity.SelectedText = SendMailSetting.SecureSocketList[MailSetting.SecureSocket];
+                this.comboSecurity.Value = MailSetting.SecureSocket;
                 this.textUserName.Text = MailSetting.User;
                 this.textPassword.Text = MailSetting.Password;
                 this.textFromAddress.Text = MailSetting.From;

@@ -54,15 +54,11 @@ namespace Infragistics.Win.UltraWinEditors
         public new string DisplayMember { get { return displayMember; } set { displayMember = value; Bind(); } }
         public new string ValueMember { get { return valueMember; } set { valueMember = value; Bind(); } }
 
-        // On a drop-down list the text picks the item that shows it.
-        public new string SelectedText
+        // The selected item's data value; setting it selects the item that holds that value.
+        public object Value
         {
-            get { return base.SelectedText; }
-            set
-            {
-                if (base.DropDownStyle == ComboBoxStyle.DropDownList) SelectedIndex = FindStringExact(value);
-                else base.SelectedText = value;
-            }
+            get { return SelectedItem == null ? null : SelectedItem.DataValue; }
+            set { SelectedIndex = items.IndexOf(items.ValueList.FindByDataValue(value)); }
         }
 
         public void Clear()
