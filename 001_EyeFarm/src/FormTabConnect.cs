@@ -54,13 +54,14 @@ namespace EyeFarm
                 // Sorted as strings, not numbers: COM3, COM1, COM10 become COM1, COM10, COM3.
                 ports.Sort();
 
+                string savedPortName = (DataFile != null) ? DataFile.PortName : null;
                 comboPortName.DataSource = ports;
 
                 if(DataFile != null)
                 {
                     // If the saved port is no longer present, the selection stays where binding
                     // put it.
-                    int findIndex = comboPortName.FindString(DataFile.PortName);
+                    int findIndex = comboPortName.FindString(savedPortName);
                     if(-1 != findIndex)
                     {
                         comboPortName.SelectedIndex = findIndex;
