@@ -29,6 +29,11 @@ namespace EyeFarm
         /// </summary>
         internal bool isAlreadyShown = false;
 
+        /// <summary>
+        /// カレンダーデータの読み込みに失敗したか.
+        /// </summary>
+        private bool isLoadFailed = false;
+
         public FormTabDiary()
         {
             InitializeComponent();
@@ -58,6 +63,10 @@ namespace EyeFarm
         /// </summary>
         private void SaveCalendarInfoDataFile()
         {
+            if (isLoadFailed)
+            {
+                return;
+            }
             try
             {
                 // Rewind first because the same stream is used for both loading and saving, so a
@@ -85,6 +94,8 @@ namespace EyeFarm
             }
             catch (Exception)
             {
+                // A new diary holds no calendar data yet; only data that fails to load is kept.
+                isLoadFailed = DataFile != null && 0 < DataFile.DiaryData.Length;
             }
             // This flag is set even when loading fails, because the exception is swallowed above.
             isAlreadyShown = true;

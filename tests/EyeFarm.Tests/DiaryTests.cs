@@ -30,14 +30,20 @@ namespace EyeFarm.Tests
             Application.DoEvents();
         }
 
-        [Fact]
-        public void AnEntryWithAPhotoSavedByTheDiaryTabLoadsBackWithBoth()
+        // A project as CreateSolution lays it out: paths relative to the project's folder path.
+        private EyeFarmSolution Project()
         {
-            // A project as CreateSolution lays it out: paths relative to the project's folder path.
             var project = new EyeFarmSolution { SolutionFilePath = Path.Combine(dir, "Farm") };
             project.SolutionItems = new List<SolutionExplorer.SolutionNodeItem> {
                 new SolutionExplorer.SolutionNodeItem("diary", SolutionExplorer.Category.Diary.GetKey(), @"Farm\Data\日誌.efdiary"),
                 new SolutionExplorer.SolutionNodeItem("photo", SolutionExplorer.Category.PhotoDirectory.GetKey(), @"Farm\Data\Photo") };
+            return project;
+        }
+
+        [Fact]
+        public void AnEntryWithAPhotoSavedByTheDiaryTabLoadsBackWithBoth()
+        {
+            var project = Project();
             using (var bitmap = new Bitmap(8, 6)) bitmap.Save(Path.Combine(dir, "Farm", "Data", "Photo", "20240601", "red.png"), ImageFormat.Png);
 
             // What FormTabDiary and FormDiaryEdit hold after OK on a day with an added photo; closing the tab saves.
@@ -62,6 +68,17 @@ namespace EyeFarm.Tests
             Assert.Equal("red.png", Field<ListView>(edit, "listThumbnail").Items.Cast<ListViewItem>().Single().Text);
             edit.Close();
             reopened.Close();
+        }
+
+        [Fact]
+        public void CalendarDataThatFailsToLoadIsNotSavedOver()
+        {
+            var diary = new XmlDiary { UniqueKey = "diary" };
+            diary.DiaryData.WriteByte(0);
+            var tab = new FormTabDiary { Project = Project(), DataFile = diary };
+            Show(tab);
+            tab.Close();
+            Assert.False(File.Exists(Path.Combine(dir, "Farm", "Data", "日誌.efdiary")));
         }
     }
 }
