@@ -98,7 +98,10 @@ using System.Drawing.Design;
                 // series are resynchronized after each insert.
                 foreach (RingSeriesBase series in chart.Series)
                 {
-                    series.SynchronizeCollections();
+                    if (series != null)
+                    {
+                        series.SynchronizeCollections();
+                    }
                 }
             }
         }
@@ -115,7 +118,10 @@ using System.Drawing.Design;
             base.RemoveItem(index);
             foreach (RingSeriesBase series in chart.Series)
             {
-                series.SynchronizeCollections();
+                if (series != null)
+                {
+                    series.SynchronizeCollections();
+                }
             }
         }
 
