@@ -70,7 +70,7 @@ using Infragistics.Controls.Charts;
         {
             // If the index is already present, it is moved to the requested position and stays
             // applied to its slice. Otherwise it overwrites the entry at that position, and the
-            // index that was there stays applied to its slice.
+            // index that was there is cleared from its slice.
             if ( this.Contains( item ) )
             {
                 this.Remove( item );
@@ -80,6 +80,7 @@ using Infragistics.Controls.Charts;
             }
             else
             {
+                this.PerformAction( base[index], false );
                 base.SetItem( index, item );
                 this.PerformAction( item, true );
             }
