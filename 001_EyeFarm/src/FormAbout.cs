@@ -22,7 +22,7 @@ namespace EyeFarm
                 CreateParams cp = base.CreateParams;
                 // Adds the Win32 CS_DROPSHADOW class style. CreateParams is read only when the
                 // window handle is created, so changing this bit afterwards has no effect.
-                cp.ClassStyle |= 0x20000;
+                cp.ClassStyle |= Program.CS_DROPSHADOW;
                 return cp;
             }
         }

@@ -18,8 +18,7 @@ namespace EyeFarm
             get
             {
                 System.Windows.Forms.CreateParams baseParams = base.CreateParams;
-                const int CS_DROPSHADOW = 0x20000;
-                baseParams.ClassStyle = baseParams.ClassStyle | CS_DROPSHADOW;
+                baseParams.ClassStyle = baseParams.ClassStyle | Program.CS_DROPSHADOW;
                 return baseParams;
             }
         }

@@ -37,7 +37,7 @@ namespace EyeFarm
             get
             {
                 CreateParams createParams = base.CreateParams;
-                createParams.ClassStyle |= 0x20000;
+                createParams.ClassStyle |= Program.CS_DROPSHADOW;
 
                 return createParams;
             }

@@ -21,7 +21,7 @@ namespace EyeFarm
                 CreateParams cp = base.CreateParams;
                 // OR keeps the class styles the base form already set. Assigning the constant
                 // alone would drop them.
-                cp.ClassStyle = (cp.ClassStyle | 0x00020000);
+                cp.ClassStyle = (cp.ClassStyle | Program.CS_DROPSHADOW);
 
                 return cp;
             }

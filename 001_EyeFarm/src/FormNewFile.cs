@@ -17,7 +17,7 @@ namespace EyeFarm
             get
             {
                 var param = base.CreateParams;
-                param.ClassStyle = param.ClassStyle | 0x00020000;
+                param.ClassStyle = param.ClassStyle | Program.CS_DROPSHADOW;
                 return param;
             }
         }

@@ -55,7 +55,7 @@ namespace EyeFarm
                 // The base class styles are kept and only the shadow bit is ORed in.
                 System.Windows.Forms.CreateParams cp = base.CreateParams;
                 //-- CS_DROPSHADOW --
-                cp.ClassStyle = cp.ClassStyle | 0x00020000;
+                cp.ClassStyle = cp.ClassStyle | Program.CS_DROPSHADOW;
                 return cp;
             }
         }

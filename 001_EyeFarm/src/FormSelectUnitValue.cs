@@ -37,7 +37,7 @@ namespace EyeFarm
             get
             {
                 CreateParams result = base.CreateParams;
-                result.ClassStyle |= 0x00020000; // CS_DROPSHADOW
+                result.ClassStyle |= Program.CS_DROPSHADOW;
                 return result;
             }
         }

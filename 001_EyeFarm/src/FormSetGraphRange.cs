@@ -42,7 +42,7 @@ namespace EyeFarm
             {
                 CreateParams cp = base.CreateParams;
                 // The bit is ORed in so the class styles set by the base form are kept.
-                cp.ClassStyle = cp.ClassStyle | 0x00020000;
+                cp.ClassStyle = cp.ClassStyle | Program.CS_DROPSHADOW;
                 return cp;
             }
         }
