@@ -98,7 +98,6 @@ namespace EyeFarm
         /// <returns></returns>
         public static string PathAddBackslash(string path)
         {
-            _ = string.Empty;
             // shlwapi.dll exists only on Windows; elsewhere the backslash is added here.
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) {
                 return (path.EndsWith("\\") || path.EndsWith("/")) ? path : path + "\\";
@@ -117,7 +116,6 @@ namespace EyeFarm
         /// <returns></returns>
         public static string PathRemoveBackslash(string path)
         {
-            _ = string.Empty;
             // Edited in place like PathAddBackslash; for example "C:\dir\" becomes "C:\dir".
             StringBuilder addBackSlashMe = new StringBuilder(Assist.MaxPathLength);
             addBackSlashMe.Append(path);
@@ -264,7 +262,6 @@ namespace EyeFarm
         /// <summary>基準とするパスと対象とするパスを指定して絶対パスを生成</summary>
         public static string CreateAbsolutePath(string basePath, string targetPath)
         {
-            _ = string.Empty;
             // A base without a trailing backslash is treated as a file; for example base "C:\a\b\"
             // with target "..\c.txt" gives "C:\a\c.txt".
             Uri absoluteUri = new Uri(new Uri(basePath), targetPath);
@@ -278,7 +275,6 @@ namespace EyeFarm
         /// <summary>基準とするパスと対象とするパスを指定して相対パスを生成</summary>
         public static string CreateRelativePath(string basePath, string targetPath)
         {
-            _ = string.Empty;
             // Off Windows a path built with backslashes ("\tmp\x") is no URI; its slashes are turned back first.
             Uri basePath2 = new Uri(Path.DirectorySeparatorChar == '/' ? basePath.Replace('\\', '/') : basePath);
             Uri targetPath2 = new Uri(Path.DirectorySeparatorChar == '/' ? targetPath.Replace('\\', '/') : targetPath);

@@ -64,8 +64,8 @@ namespace EyeFarm
                 // 最大数以上は削除
                 if (this.MaxLines < list.Count)
                 {
-                    int index = (int)this.MaxLines;
-                    int count = list.Count - (int)this.MaxLines;
+                    int index = this.MaxLines;
+                    int count = list.Count - this.MaxLines;
                     list.RemoveRange(index, count);
                 }
 
@@ -123,8 +123,8 @@ namespace EyeFarm
                 // 最大数以上は削除
                 if (this.MaxLines < list.Count)
                 {
-                    int index = (int)this.MaxLines;
-                    int count = list.Count - (int)this.MaxLines;
+                    int index = this.MaxLines;
+                    int count = list.Count - this.MaxLines;
                     list.RemoveRange(index, count);
                 }
 
