@@ -110,10 +110,10 @@ namespace EyeFarm
                     // after which it is aborted.
                     Thread.Sleep(10);
 
-                    bool i;
+                    bool joined;
 
-                    i = _threadCommProc.Join(new TimeSpan(0, 0, 1, 0, 0));
-                    if (i == false)
+                    joined = _threadCommProc.Join(new TimeSpan(0, 0, 1, 0, 0));
+                    if (joined == false)
                     {
                         _threadCommProc.Abort();
                     }

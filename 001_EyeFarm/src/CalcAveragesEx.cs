@@ -166,8 +166,8 @@ namespace EyeFarm
             }
             // Value71 and Value72 fill the sunrise and sunset slots for the appended reading,
             // matching the columns the query reads for stored rows.
-            float value54 = recvToParam.Value71;//エリア１
-            float value55 = recvToParam.Value72;//エリア２
+            float valueSunRise = recvToParam.Value71;//エリア１
+            float valueSunSet = recvToParam.Value72;//エリア２
             // The incoming reading is always appended, so the current value counts in every
             // window, including "since sunrise".
             if (_isSelectRecordTime)
@@ -175,8 +175,8 @@ namespace EyeFarm
                 Array.Resize(ref ars, ars.Length + 1);
                 ars[ars.Length - 1] = new AverageEx(recvToParam.RecordTime//モニタ時間
                     , value//温度
-                    , value54//日出
-                    , value55//日没
+                    , valueSunRise//日出
+                    , valueSunSet//日没
                     , new TimeSpan(0, 0, 0)//現在時間-モニタ時間
                     , 0//昼夜区分-0夜間/1昼間
                     , 0//昼夜区分-0夜間/1昼間
@@ -187,8 +187,8 @@ namespace EyeFarm
                 Array.Resize(ref ars, ars.Length + 1);
                 ars[ars.Length - 1] = new AverageEx(recvToParam.ClientTime//モニタ時間
                     , value//温度
-                    , value54//日出
-                    , value55//日没
+                    , valueSunRise//日出
+                    , valueSunSet//日没
                     , new TimeSpan(0, 0, 0)//現在時間-モニタ時間
                     , 0//昼夜区分-0夜間/1昼間
                     , 0//昼夜区分-0夜間/1昼間

@@ -1267,28 +1267,28 @@ namespace EyeFarm {
             return diary;
         }
         public string GetRelativeGraphDirectoryName() {
-            string diary = string.Empty;
+            string folder = string.Empty;
             SolutionExplorer.SolutionNodeItem item = FindSolutionItemByCategoryKey(CategoryExt.GetKey(SolutionExplorer.Category.GraphDirectory));
             if (item != null) {
-                diary = item.RelativePath;
+                folder = item.RelativePath;
             }
-            return diary;
+            return folder;
         }
         public string GetRelativeViewDirectoryName() {
-            string diary = string.Empty;
+            string folder = string.Empty;
             SolutionExplorer.SolutionNodeItem item = FindSolutionItemByCategoryKey(CategoryExt.GetKey(SolutionExplorer.Category.ViewDirectory));
             if (item != null) {
-                diary = item.RelativePath;
+                folder = item.RelativePath;
             }
-            return diary;
+            return folder;
         }
         public string GetRelativeMonitorDirectoryName() {
-            string diary = string.Empty;
+            string folder = string.Empty;
             SolutionExplorer.SolutionNodeItem item = FindSolutionItemByCategoryKey(CategoryExt.GetKey(SolutionExplorer.Category.MonitorDirectory));
             if (item != null) {
-                diary = item.RelativePath;
+                folder = item.RelativePath;
             }
-            return diary;
+            return folder;
         }
         public string GetRelativeOutputDirectoryName() {
             string folder = string.Empty;
@@ -1299,12 +1299,12 @@ namespace EyeFarm {
             return folder;
         }
         public string GetRelativePhotoDirectoryName() {
-            string diary = string.Empty;
+            string folder = string.Empty;
             SolutionExplorer.SolutionNodeItem item = FindSolutionItemByCategoryKey(CategoryExt.GetKey(SolutionExplorer.Category.PhotoDirectory));
             if (item != null) {
-                diary = item.RelativePath;
+                folder = item.RelativePath;
             }
-            return diary;
+            return folder;
         }
         /// <summary>
         /// SolutionItems must not be null, because Count is read before the search. Returns null on

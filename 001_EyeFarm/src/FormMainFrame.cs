@@ -1416,12 +1416,12 @@ namespace EyeFarm
                                     FormTabMonitorFile dlg = new FormTabMonitorFile();
                                     dlg.Project = targetSolution;
 
-                                    XmlMonitorFile junXml = new XmlMonitorFile();
+                                    XmlMonitorFile xml = new XmlMonitorFile();
                                     string filename = Assist.CreateAbsolutePath(targetSolution.SolutionFilePath, item.RelativePath);
                                     if (File.Exists(filename)) {
-                                        XmlMonitorFile.LoadFile(this, filename, ref junXml);
+                                        XmlMonitorFile.LoadFile(this, filename, ref xml);
                                     }
-                                    dlg.DataFile = junXml;
+                                    dlg.DataFile = xml;
                                     dlg.MdiParent = this;
                                     dlg.Show();
 

@@ -2185,20 +2185,20 @@ namespace EyeFarm
                             // carry. This rebuilds the array so that fields 0 to 3 are header,
                             // comm version, slave number and soft version, as every later index
                             // assumes.
-                            List<string> stup = new List<string>();
-                            stup.Add(EyeFarmUnitDefinition.T6663_header);
-                            stup.Add("100");				// 通信バージョン
-                            stup.Add("1");				// 機器番号
-                            stup.Add("100");				// ソフトウエアバージョン
+                            List<string> fields = new List<string>();
+                            fields.Add(EyeFarmUnitDefinition.T6663_header);
+                            fields.Add("100");				// 通信バージョン
+                            fields.Add("1");				// 機器番号
+                            fields.Add("100");				// ソフトウエアバージョン
                             for (int ii = 0; ii < splitBase.Length; ii++) {
                                 // Received fields 8 and 9 are dropped. Received field k therefore
                                 // lands at k+4 when k is below 8, and at k+2 when k is above 9.
                                 // For example, received field 10 becomes field 12.
                                 if (ii != 8 && ii != 9) {	// 8,9除外
-                                    stup.Add(splitBase[ii]);
+                                    fields.Add(splitBase[ii]);
                                 }
                             }
-                            splitBase = stup.ToArray();
+                            splitBase = fields.ToArray();
                         }
 
                         // Fields 0 to 3 are fixed header fields. This is why definition indexes

@@ -139,14 +139,14 @@ namespace EyeFarm
 
                 using (AesManaged aes = new AesManaged())
                 {
-                    using (ICryptoTransform encryptor = aes.CreateDecryptor(__aesKey, __aesIv))
+                    using (ICryptoTransform decryptor = aes.CreateDecryptor(__aesKey, __aesIv))
                     {
                         using (MemoryStream readMs = new MemoryStream(value1, false))
                         {
                             using (MemoryStream resultsMs = new MemoryStream())
                             {
                                 //書き込み用のストリーム
-                                using (CryptoStream cryptoReadMs = new CryptoStream(readMs, encryptor, CryptoStreamMode.Read))
+                                using (CryptoStream cryptoReadMs = new CryptoStream(readMs, decryptor, CryptoStreamMode.Read))
                                 {
                                     //デコード処理
                                     int readSize = 0;
@@ -186,14 +186,14 @@ namespace EyeFarm
 
                 using (AesManaged aes = new AesManaged())
                 {
-                    using (ICryptoTransform encryptor = aes.CreateDecryptor(__aesKey, __aesIv))
+                    using (ICryptoTransform decryptor = aes.CreateDecryptor(__aesKey, __aesIv))
                     {
                         using (MemoryStream readMs = new MemoryStream(value1, false))
                         {
                             using (MemoryStream resultsMs = new MemoryStream())
                             {
                                 //書き込み用のストリーム
-                                using (CryptoStream cryptoReadMs = new CryptoStream(readMs, encryptor, CryptoStreamMode.Read))
+                                using (CryptoStream cryptoReadMs = new CryptoStream(readMs, decryptor, CryptoStreamMode.Read))
                                 {
                                     //デコード処理
                                     int readSize = 0;

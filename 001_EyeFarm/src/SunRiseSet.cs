@@ -96,10 +96,10 @@ namespace EyeFarm
             public int culmination;
             public int set;
 
-            public RiseSetMinute(int _rise, int _culminatioH, int _set)
+            public RiseSetMinute(int _rise, int _culmination, int _set)
             {
                 this.rise = _rise;
-                this.culmination = _culminatioH;
+                this.culmination = _culmination;
                 this.set = _set;
             }
         }
