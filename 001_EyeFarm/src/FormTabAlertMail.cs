@@ -322,10 +322,7 @@ namespace EyeFarm
                 string Key = gridDataLayer.ActiveRow.Cells[0].Value.ToString();
 
                 //アラート設定値変更対象データ定義 --- ディープコピー
-                EyeFarmUnitDefinition.UnitDataDefinition alertTargetUnitDef = new Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition>()
-                {
-                    { Key, new EyeFarmUnitDefinition.UnitDataDefinition(Project.UnitDataDefinitionDictionary[Key]) }
-                }[Key];
+                EyeFarmUnitDefinition.UnitDataDefinition alertTargetUnitDef = new EyeFarmUnitDefinition.UnitDataDefinition(Project.UnitDataDefinitionDictionary[Key]);
 
                 if (alertTargetUnitDef != null)
                 {

@@ -440,12 +440,9 @@ namespace EyeFarm
                     // メールの件名
                     message.Subject = "送信メールチェックソフト 送信テスト(" + nowTime.ToString("yyyy/MM/dd HH:mm:ss") + ")";
 
-                    StringBuilder sb = new StringBuilder();
-                    sb.Append(nowTime.ToString("yyyy/MM/dd HH:mm:ss") + "\n\n");
-
                     // テキストのメールを使用する場合
                     var builder = new BodyBuilder();
-                    builder.TextBody = sb.ToString();
+                    builder.TextBody = nowTime.ToString("yyyy/MM/dd HH:mm:ss") + "\n\n";
 
                     // このメールのメッセージボディを取得する
                     message.Body = builder.ToMessageBody();
