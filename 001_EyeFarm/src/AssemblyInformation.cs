@@ -15,8 +15,8 @@ namespace EyeFarm
             // class.
             var myAssembly = System.Reflection.Assembly.GetEntryAssembly();
             var r = myAssembly.GetCustomAttributes(typeof(System.Reflection.AssemblyTitleAttribute), false);
-            // Every missing attribute yields an empty string rather than null, so callers can
-            // display any property as is.
+            // Every missing attribute yields an empty string rather than null, except the version,
+            // which comes from the assembly name, so callers can display any property as is.
             if (r != null && r.Length > 0)
                 Title = (r[0] as AssemblyTitleAttribute).Title;
             else

@@ -202,8 +202,6 @@ namespace EyeFarm
                         this.comboPortName.Enabled = true;
                     }
 
-                    //MRGGB-95 対応 * * * * * *
-
                     //--太陽センサの場合
                     //地域の表示、緯度経度の表示
                     //日の出、日の入りボタン ON

@@ -841,7 +841,7 @@ namespace Infragistics.Controls.Charts
 			Infragistics.Portable.Rect vp = target.ViewportRect;
 			Infragistics.Portable.Rect aw = target.ActualWindowRect;
 
-			// fix for Issue where when pinching the main window operation is still getting triggered
+			// Skipped after a pinch, so that the pinch does not also run the main window operation.
 			if (!this._ignoreContactUp)
 			{
 				// if ontouchdown happens and then ontouchup without a ontouchmove then it couldn't possibly be dragging
