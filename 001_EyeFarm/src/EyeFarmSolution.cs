@@ -871,17 +871,14 @@ namespace EyeFarm {
                         if (!SaveFile(owner, projectFileName, project)) {
                             throw new Exception("プロジェクトファイルの作成が失敗しました。");
                         }
-                        if (useSolutionExplorer) {
-                            string relativePath2 = Assist.CreateRelativePath(solutionLocation, projectFileName);
-                            // The category string "directory" is written literally here instead of
-                            // coming from CategoryExt. LoadProjectSolution finds this entry by its
-                            // .efproj extension, not by its category.
-                            solutionNodeList.Add(new SolutionExplorer.SolutionNodeItem(Guid.NewGuid().ToString(),
-                                "directory", relativePath2));
-                        }
-                    } else if (useSolutionExplorer) {
+                    }
+                    if (useSolutionExplorer) {
+                        string relativePath2 = Assist.CreateRelativePath(solutionLocation, projectFileName);
+                        // The category string "directory" is written literally here instead of
+                        // coming from CategoryExt. LoadProjectSolution finds this entry by its
+                        // .efproj extension, not by its category.
                         solutionNodeList.Add(new SolutionExplorer.SolutionNodeItem(Guid.NewGuid().ToString(),
-                            "directory", Assist.CreateRelativePath(solutionLocation, projectFileName)));
+                            "directory", relativePath2));
                     }
                 } catch (Exception ex) {
                     throw new Exception(string.Format("{0}\n\n{1}",
