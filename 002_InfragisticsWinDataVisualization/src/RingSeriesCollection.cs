@@ -98,10 +98,7 @@ using System.Drawing.Design;
                 // series are resynchronized after each insert.
                 foreach (RingSeriesBase series in chart.Series)
                 {
-                    if (series != null)
-                    {
-                        series.SynchronizeCollections();
-                    }
+                    series?.SynchronizeCollections();
                 }
             }
         }
@@ -118,10 +115,7 @@ using System.Drawing.Design;
             base.RemoveItem(index);
             foreach (RingSeriesBase series in chart.Series)
             {
-                if (series != null)
-                {
-                    series.SynchronizeCollections();
-                }
+                series?.SynchronizeCollections();
             }
         }
 
