@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics WinForms suite (not served by any registry): the style manager
-// that Program loads the .isl theme with. The stream is read; the theme itself is not applied.
+// that Program loads the .isl theme with. The theme is not applied.
 namespace Infragistics.Win.AppStyling
 {
     using System.IO;
@@ -8,7 +8,6 @@ namespace Infragistics.Win.AppStyling
     {
         public static bool Load(Stream stream)
         {
-            stream.CopyTo(Stream.Null);
             return true;
         }
     }

@@ -25,9 +25,7 @@ namespace Infragistics.Win.FormattedLinkLabel
             set
             {
                 appearance = value;
-                if (value == null) return;
-                value.ApplyColors(this, true);
-                TextAlign = value.ContentAlignment;
+                if (value != null) value.ApplyTo(this);
             }
         }
 

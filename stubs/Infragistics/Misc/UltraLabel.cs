@@ -16,9 +16,7 @@ namespace Infragistics.Win.Misc
             set
             {
                 appearance = value;
-                if (value == null) return;
-                value.ApplyColors(this, true);
-                TextAlign = value.ContentAlignment;
+                if (value != null) value.ApplyTo(this);
             }
         }
 

@@ -56,6 +56,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
         public MdiTab TabFromKey(string key) => tabs.FirstOrDefault(t => t.Key == key);
 
+        MdiTab TabFromForm(Form form) => tabs.FirstOrDefault(t => t.Form == form);
+
         // Follows the MDI client's children and puts the tab strip above the client area.
         void Attach()
         {
@@ -65,7 +67,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             client.ControlAdded += (s, e) => Follow(e.Control as Form);
             foreach (Form child in mdiParent.MdiChildren) Follow(child);
             mdiParent.MdiChildActivate += (s, e) => {
-                MdiTab tab = tabs.FirstOrDefault(t => t.Form == mdiParent.ActiveMdiChild);
+                MdiTab tab = TabFromForm(mdiParent.ActiveMdiChild);
                 if (tab != null && tab != closing) SetActive(tab);
             };
             mdiParent.FormClosing += (s, e) => parentClosing = !e.Cancel;
@@ -84,7 +86,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         void Follow(Form child)
         {
             if (child == null) return;
-            child.VisibleChanged += (s, e) => { if (child.Visible && tabs.All(t => t.Form != child)) Add(child); };
+            child.VisibleChanged += (s, e) => { if (child.Visible && TabFromForm(child) == null) Add(child); };
             child.FormClosed += (s, e) => Remove(child, e.CloseReason);
         }
 
@@ -106,7 +108,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
 
         void Remove(Form child, CloseReason reason)
         {
-            MdiTab tab = tabs.FirstOrDefault(t => t.Form == child);
+            MdiTab tab = TabFromForm(child);
             if (tab == null) return;
             int index = tabs.IndexOf(tab);
             tabs.RemoveAt(index);

@@ -94,12 +94,14 @@ namespace Infragistics.Win.UltraWinToolbars
         public Infragistics.Win.Appearance Appearance { get { return appearance; } set { appearance = value; owner.Apply(); } }
     }
 
-    public abstract class ToolsCollectionBase : IEnumerable
+    // The manager's tools (one root tool per key, given the manager), or those of a popup or a
+    // toolbar (instances).
+    public class ToolsCollection : IEnumerable
     {
         private readonly List<ToolBase> tools = new List<ToolBase>();
         private readonly UltraToolbarsManager manager;
 
-        internal ToolsCollectionBase(UltraToolbarsManager manager) { this.manager = manager; }
+        internal ToolsCollection(UltraToolbarsManager manager = null) { this.manager = manager; }
 
         public ToolBase this[string key] { get { return Find(key) ?? throw new KeyNotFoundException(key); } }
 
@@ -116,17 +118,5 @@ namespace Infragistics.Win.UltraWinToolbars
         public IEnumerator GetEnumerator() { return tools.GetEnumerator(); }
 
         internal ToolBase Find(string key) { return tools.Find(tool => tool.Key == key); }
-    }
-
-    // The tools of a popup or a toolbar (instances).
-    public class ToolsCollection : ToolsCollectionBase
-    {
-        internal ToolsCollection() : base(null) { }
-    }
-
-    // The manager's tools: one root tool per key.
-    public class RootToolsCollection : ToolsCollectionBase
-    {
-        internal RootToolsCollection(UltraToolbarsManager manager) : base(manager) { }
     }
 }

@@ -63,7 +63,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             container.Add(this);
             Toolbars = new UltraToolbarsCollection();
-            Tools = new RootToolsCollection(this);
+            Tools = new ToolsCollection(this);
         }
 
         public event ToolClickEventHandler ToolClick;
@@ -78,7 +78,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public int ShowFullMenusDelay { get; set; }
         public ToolbarStyle Style { get; set; }
         public UltraToolbarsCollection Toolbars { get; private set; }
-        public RootToolsCollection Tools { get; private set; }
+        public ToolsCollection Tools { get; private set; }
 
         public void BeginInit() { }
 
@@ -128,7 +128,7 @@ namespace Infragistics.Win.UltraWinToolbars
             control.ContextMenuStrip = menu;
         }
 
-        private void Fill(ToolStrip strip, ToolsCollectionBase tools)
+        private void Fill(ToolStrip strip, ToolsCollection tools)
         {
             bool toolbar = !(strip is MenuStrip || strip is ToolStripDropDown);
             foreach (ToolBase tool in tools) {

@@ -31,7 +31,7 @@ namespace Infragistics.Win
         public string TextVAlignAsString { get; set; }
 
         // The alignment strings ("Left"/"Center"/"Right", "Top"/"Middle"/"Bottom") as a WinForms ContentAlignment.
-        public ContentAlignment ContentAlignment
+        private ContentAlignment ContentAlignment
         {
             get
             {
@@ -49,6 +49,13 @@ namespace Infragistics.Win
                 return TextHAlignAsString == "Center" ? System.Windows.Forms.HorizontalAlignment.Center
                     : TextHAlignAsString == "Right" ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
             }
+        }
+
+        // A label's colours and text alignment.
+        internal void ApplyTo(System.Windows.Forms.Label label)
+        {
+            ApplyColors(label, true);
+            label.TextAlign = ContentAlignment;
         }
 
         // Puts the colours that were set on a WinForms control; unset ones leave the control's own.
