@@ -323,8 +323,7 @@ namespace EyeFarm
         /// </summary>
         private void buttonSelectUnitValue_Click(object sender, EventArgs e)
         {
-            Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unitDataDefinitionDictionary = this.DataFile.UnitDataDefinitionDictionary
-                .ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
+            Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unitDataDefinitionDictionary = XmlGraphFile.CopyUnit(this.DataFile.UnitDataDefinitionDictionary);
 
             FormSelectUnitValue dialog = new FormSelectUnitValue();
             dialog.SelectType = FormSelectUnitValue.SelectUnit.SelectLayer;

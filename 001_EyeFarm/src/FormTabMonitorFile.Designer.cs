@@ -4,8 +4,6 @@ namespace EyeFarm
     
     public partial class FormTabMonitorFile : System.Windows.Forms.Form {
         
-        internal bool isAlreadyShown;
-        
         private System.ComponentModel.IContainer components;
         
         private Infragistics.Win.UltraWinToolbars.UltraToolbarsManager toolbarsManager;

@@ -65,7 +65,6 @@ namespace EyeFarm
         {
             GridRowSetting();
             UpdateLatestValue();
-            this.isAlreadyShown = true;
         }
 
         /// <summary>
@@ -121,11 +120,7 @@ namespace EyeFarm
         {
             try
             {
-                var unitDataDefCopy = new Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition>();
-                foreach (var pair in this.DataFile.UnitDataDefinitionDictionary)
-                {
-                    unitDataDefCopy.Add(pair.Key, new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
-                }
+                var unitDataDefCopy = XmlMonitorFile.CopyUnit(this.DataFile.UnitDataDefinitionDictionary);
 
                 var unitList = unitDataDefCopy.Values.ToList().FindAll(unitDef => unitDef.NotHide && !unitDef.Header);
 

@@ -40,7 +40,7 @@ namespace EyeFarm {
         /// The definitions are copied one by one, so the file never shares the unit table's objects.
         /// unit may be null (no unit selected), which gives an empty dictionary.
         /// </summary>
-        protected static Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> CopyUnit(Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unit) {
+        internal static Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> CopyUnit(Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition> unit) {
             return unit == null ? new Dictionary<string, EyeFarmUnitDefinition.UnitDataDefinition>()
                 : unit.ToDictionary(pair => pair.Key, pair => new EyeFarmUnitDefinition.UnitDataDefinition(pair.Value));
         }
