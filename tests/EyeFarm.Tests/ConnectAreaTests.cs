@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Xunit;
@@ -64,9 +63,8 @@ namespace EyeFarm.Tests
                 Assert.Equal("札幌", Named(tabManager.TabFromKey(item.Key).Form, "labelAreaName").Text);
 
                 string body = string.Join(",", Enumerable.Range(1, 73)) + ",";
-                string text = body + (Encoding.ASCII.GetBytes(body).Sum(b => b) & 0xff).ToString("X2") + "\r\n";
                 DateTime now = DateTime.Now;
-                frame.OutsideCommResults(project, new RecvSerialData(now, RecvSerialData.CommResults.Success, Encoding.ASCII.GetBytes(text).ToList()));
+                frame.OutsideCommResults(project, Frames.Of(now, body));
                 SunRiseSet.RiseSetTime sapporo = SunRiseSet.getRiseSet((int)SunRiseSet.Area.Sapporo, now.Month, now.Day, 0, 0);
                 Assert.Equal((float)(sapporo.riseH * 60 + sapporo.riseM), project.RecvToParam.Value71);
                 Assert.Equal((float)(sapporo.setH * 60 + sapporo.setM), project.RecvToParam.Value72);

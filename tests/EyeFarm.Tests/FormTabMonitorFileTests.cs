@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabbedMdi;
@@ -27,16 +26,6 @@ namespace EyeFarm.Tests
         private static T Find<T>(Control parent) where T : Control
         {
             return parent.Controls.OfType<T>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
-        }
-
-        /// <summary>
-        /// A T6559 frame (54 values, checksum) whose field 9 is 温度 (Value5).
-        /// </summary>
-        private static RecvSerialData Frame(DateTime time, int temperature)
-        {
-            string body = "T6559,100,1,100," + string.Join(",", Enumerable.Range(4, 54).Select(i => i == 9 ? temperature : i)) + ",";
-            string frame = body + (Encoding.ASCII.GetBytes(body).Sum(b => b) & 0xff).ToString("X2") + "\r\n";
-            return new RecvSerialData(time, RecvSerialData.CommResults.Success, Encoding.ASCII.GetBytes(frame).ToList());
         }
 
         /// <summary>
@@ -80,12 +69,12 @@ namespace EyeFarm.Tests
                 Assert.Equal(string.Empty, Shown(grid, "温度") ?? string.Empty);
 
                 DateTime now = DateTime.Now;
-                frame.OutsideCommResults(project, Frame(now, 251));
+                frame.OutsideCommResults(project, Frames.T6559(now, 251));
                 Assert.Equal("251", Shown(grid, "温度"));
                 Assert.Equal("5", Shown(grid, "項目2"));
                 Assert.Equal(now.ToString("yyyy/MM/dd HH:mm:ss"), Shown(grid, "計測日時"));
 
-                frame.OutsideCommResults(project, Frame(now.AddMinutes(1), 263));
+                frame.OutsideCommResults(project, Frames.T6559(now.AddMinutes(1), 263));
                 Assert.Equal("263", Shown(grid, "温度"));
                 Assert.Equal(now.AddMinutes(1).ToString("yyyy/MM/dd HH:mm:ss"), Shown(grid, "計測日時"));
             }

@@ -100,11 +100,19 @@ namespace EyeFarm.Tests
         private void Receive(int value)
         {
             string body = "N5299,100,1,100," + value + ",2,3,4,5,6," + Now.ToString("yy/MM/dd,HH:mm:ss", CultureInfo.InvariantCulture) + ",";
-            string frameText = body + (Encoding.ASCII.GetBytes(body).Sum(b => b) & 0xff).ToString("X2") + "\r\n";
-            frame.OutsideCommResults(project, new RecvSerialData(Now, RecvSerialData.CommResults.Success, Encoding.ASCII.GetBytes(frameText).ToList()));
+            frame.OutsideCommResults(project, Frames.Of(Now, body));
         }
 
         private string Log() => File.ReadAllText(project.ReportFileFileName.FileName, Encoding.GetEncoding("shift_jis"));
+
+        // Waits up to 15 s for the line, letting continuations on the window thread run meanwhile.
+        private void WaitForLog(string text)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(15); DateTime.Now < end && !Log().Contains(text);) {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
 
         [Fact]
         public void ReadingIsStoredAndMarksTheLastReceiveTime()
@@ -148,7 +156,7 @@ namespace EyeFarm.Tests
             // The third reading back in range clears it; three low readings then alert again.
             new[] { 500, 300, 300, 300 }.ToList().ForEach(Receive);
             Assert.True(smtp.Mails.TryTake(out _, 15000));
-            Thread.Sleep(500);
+            WaitForLog("警報メール送信完了。");
             Assert.Contains("警報メール送信完了。", Log());
         }
 
@@ -169,10 +177,7 @@ namespace EyeFarm.Tests
             };
             answer.Start();
             ((Button)dialog.Controls.Find("buttonSendTestMail", true).Single()).PerformClick();
-            for (DateTime end = DateTime.Now.AddSeconds(15); DateTime.Now < end && !Log().Contains("送信テストを終了します。");) {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
+            WaitForLog("送信テストを終了します。");
             answer.Dispose();
             dialog.Dispose();
             SynchronizationContext.SetSynchronizationContext(testContext);

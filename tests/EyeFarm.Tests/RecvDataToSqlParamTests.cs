@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 using Xunit;
 
 namespace EyeFarm.Tests
@@ -26,10 +24,7 @@ namespace EyeFarm.Tests
         static RecvDataToSqlParam Parse(string code, string[] fields)
         {
             var project = new EyeFarmSolution { IdentifierCode = code };
-            string body = code + ",100,1,100," + string.Join(",", fields) + ",";
-            string frame = body + (Encoding.ASCII.GetBytes(body).Sum(b => b) & 0xff).ToString("X2") + "\r\n";
-            var data = new RecvSerialData(Now, RecvSerialData.CommResults.Success, new List<byte>(Encoding.ASCII.GetBytes(frame)));
-            return new RecvDataToSqlParam(project.IdentifierCode, data, project);
+            return new RecvDataToSqlParam(project.IdentifierCode, Frames.Of(Now, code + ",100,1,100," + string.Join(",", fields) + ","), project);
         }
 
         [Fact]

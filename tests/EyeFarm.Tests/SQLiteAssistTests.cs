@@ -34,10 +34,7 @@ namespace EyeFarm.Tests
         /// </summary>
         private RecvDataToSqlParam Receive(DateTime time, int field9)
         {
-            string body = "T6559,100,1,100," + string.Join(",", Enumerable.Range(4, 54).Select(i => i == 9 ? field9 : i)) + ",";
-            string frame = body + (Encoding.ASCII.GetBytes(body).Sum(b => b) & 0xff).ToString("X2") + "\r\n";
-            var param = new RecvDataToSqlParam(EyeFarmUnitDefinition.T6559_header,
-                new RecvSerialData(time, RecvSerialData.CommResults.Success, Encoding.ASCII.GetBytes(frame).ToList()), project);
+            var param = new RecvDataToSqlParam(EyeFarmUnitDefinition.T6559_header, Frames.T6559(time, field9), project);
             Assert.Equal(0, param.ResultsCode);
             SQLiteAssist.AppendRecordData(project, param);
             SQLiteAssist.ArrangeT6559RecordData(project, param);
